@@ -1,0 +1,231 @@
+namespace Administration
+{
+    partial class CampaignViewForm
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Band 0", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ID");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CampaignNo");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CampaignType");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn4 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("StartDate");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn5 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Employee");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn6 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IsActive");
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            this.uPanelBottom = new Infragistics.Win.Misc.UltraPanel();
+            this.uBtnDelete = new Infragistics.Win.Misc.UltraButton();
+            this.uBtnClose = new Infragistics.Win.Misc.UltraButton();
+            this.uPanelTop = new Infragistics.Win.Misc.UltraPanel();
+            this.uTxtSearch = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.uBtnFind = new Infragistics.Win.Misc.UltraButton();
+            this.uPanelBody = new Infragistics.Win.Misc.UltraPanel();
+            this.ugResult = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.uPanelBottom.ClientArea.SuspendLayout();
+            this.uPanelBottom.SuspendLayout();
+            this.uPanelTop.ClientArea.SuspendLayout();
+            this.uPanelTop.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtSearch)).BeginInit();
+            this.uPanelBody.ClientArea.SuspendLayout();
+            this.uPanelBody.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ugResult)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // uPanelBottom
+            // 
+            // 
+            // uPanelBottom.ClientArea
+            // 
+            this.uPanelBottom.ClientArea.Controls.Add(this.uBtnDelete);
+            this.uPanelBottom.ClientArea.Controls.Add(this.uBtnClose);
+            this.uPanelBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.uPanelBottom.Location = new System.Drawing.Point(4, 368);
+            this.uPanelBottom.Name = "uPanelBottom";
+            this.uPanelBottom.Size = new System.Drawing.Size(491, 32);
+            this.uPanelBottom.TabIndex = 8;
+            // 
+            // uBtnDelete
+            // 
+            appearance1.Image = global::Administration.Properties.Resources.Delete;
+            this.uBtnDelete.Appearance = appearance1;
+            this.uBtnDelete.Dock = System.Windows.Forms.DockStyle.Left;
+            this.uBtnDelete.Location = new System.Drawing.Point(0, 0);
+            this.uBtnDelete.Name = "uBtnDelete";
+            this.uBtnDelete.Size = new System.Drawing.Size(70, 32);
+            this.uBtnDelete.TabIndex = 8;
+            this.uBtnDelete.Text = "Delete";
+            this.uBtnDelete.Click += new System.EventHandler(this.uBtnDelete_Click);
+            // 
+            // uBtnClose
+            // 
+            appearance2.Image = global::Administration.Properties.Resources.close;
+            this.uBtnClose.Appearance = appearance2;
+            this.uBtnClose.Dock = System.Windows.Forms.DockStyle.Right;
+            this.uBtnClose.Location = new System.Drawing.Point(416, 0);
+            this.uBtnClose.Name = "uBtnClose";
+            this.uBtnClose.Size = new System.Drawing.Size(75, 32);
+            this.uBtnClose.TabIndex = 10;
+            this.uBtnClose.Text = "Close";
+            this.uBtnClose.Click += new System.EventHandler(this.uBtnClose_Click);
+            // 
+            // uPanelTop
+            // 
+            // 
+            // uPanelTop.ClientArea
+            // 
+            this.uPanelTop.ClientArea.Controls.Add(this.uTxtSearch);
+            this.uPanelTop.ClientArea.Controls.Add(this.uBtnFind);
+            this.uPanelTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.uPanelTop.Location = new System.Drawing.Point(4, 26);
+            this.uPanelTop.Name = "uPanelTop";
+            this.uPanelTop.Size = new System.Drawing.Size(491, 32);
+            this.uPanelTop.TabIndex = 6;
+            // 
+            // uTxtSearch
+            // 
+            appearance3.Image = global::Administration.Properties.Resources.Search;
+            appearance3.ImageHAlign = Infragistics.Win.HAlign.Left;
+            appearance3.ImageVAlign = Infragistics.Win.VAlign.Middle;
+            this.uTxtSearch.Appearance = appearance3;
+            this.uTxtSearch.AutoSize = false;
+            this.uTxtSearch.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uTxtSearch.Location = new System.Drawing.Point(0, 0);
+            this.uTxtSearch.Name = "uTxtSearch";
+            this.uTxtSearch.Size = new System.Drawing.Size(416, 32);
+            this.uTxtSearch.TabIndex = 1;
+            // 
+            // uBtnFind
+            // 
+            appearance4.Image = global::Administration.Properties.Resources.Find;
+            this.uBtnFind.Appearance = appearance4;
+            this.uBtnFind.Dock = System.Windows.Forms.DockStyle.Right;
+            this.uBtnFind.Location = new System.Drawing.Point(416, 0);
+            this.uBtnFind.Name = "uBtnFind";
+            this.uBtnFind.Size = new System.Drawing.Size(75, 32);
+            this.uBtnFind.TabIndex = 2;
+            this.uBtnFind.Text = "Find";
+            this.uBtnFind.Click += new System.EventHandler(this.uBtnFind_Click);
+            // 
+            // uPanelBody
+            // 
+            // 
+            // uPanelBody.ClientArea
+            // 
+            this.uPanelBody.ClientArea.Controls.Add(this.ugResult);
+            this.uPanelBody.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uPanelBody.Location = new System.Drawing.Point(4, 58);
+            this.uPanelBody.Name = "uPanelBody";
+            this.uPanelBody.Size = new System.Drawing.Size(491, 310);
+            this.uPanelBody.TabIndex = 7;
+            // 
+            // ugResult
+            // 
+            this.ugResult.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
+            ultraGridColumn1.Header.VisiblePosition = 0;
+            ultraGridColumn1.Hidden = true;
+            ultraGridColumn2.Header.Caption = "Campaign #";
+            ultraGridColumn2.Header.VisiblePosition = 1;
+            ultraGridColumn2.Width = 117;
+            ultraGridColumn3.Header.Caption = "Campaign Type";
+            ultraGridColumn3.Header.VisiblePosition = 2;
+            ultraGridColumn3.Width = 117;
+            ultraGridColumn4.Format = "dd/MM/yyyy";
+            ultraGridColumn4.Header.Caption = "Start Date";
+            ultraGridColumn4.Header.VisiblePosition = 3;
+            ultraGridColumn4.Width = 117;
+            ultraGridColumn5.Header.VisiblePosition = 4;
+            ultraGridColumn5.Width = 119;
+            ultraGridColumn6.Header.VisiblePosition = 5;
+            ultraGridColumn6.Hidden = true;
+            ultraGridColumn6.Width = 90;
+            ultraGridBand1.Columns.AddRange(new object[] {
+            ultraGridColumn1,
+            ultraGridColumn2,
+            ultraGridColumn3,
+            ultraGridColumn4,
+            ultraGridColumn5,
+            ultraGridColumn6});
+            this.ugResult.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            appearance5.BackColor = System.Drawing.Color.Transparent;
+            appearance5.BackColor2 = System.Drawing.Color.Transparent;
+            this.ugResult.DisplayLayout.GroupByBox.Appearance = appearance5;
+            this.ugResult.DisplayLayout.GroupByBox.Hidden = true;
+            this.ugResult.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.No;
+            this.ugResult.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
+            this.ugResult.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
+            this.ugResult.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            this.ugResult.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
+            this.ugResult.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ugResult.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ugResult.Location = new System.Drawing.Point(0, 0);
+            this.ugResult.Name = "ugResult";
+            this.ugResult.Size = new System.Drawing.Size(491, 310);
+            this.ugResult.TabIndex = 4;
+            this.ugResult.InitializeRow += new Infragistics.Win.UltraWinGrid.InitializeRowEventHandler(this.ugResult_InitializeRow);
+            this.ugResult.ClickCell += new Infragistics.Win.UltraWinGrid.ClickCellEventHandler(this.ugResult_ClickCell);
+            // 
+            // CampaignViewForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(499, 404);
+            this.Controls.Add(this.uPanelBody);
+            this.Controls.Add(this.uPanelBottom);
+            this.Controls.Add(this.uPanelTop);
+            this.Name = "CampaignViewForm";
+            this.Text = "Manage Campaign";
+            this.Load += new System.EventHandler(this.CampaignViewForm_Load);
+            this.Controls.SetChildIndex(this.uPanelTop, 0);
+            this.Controls.SetChildIndex(this.uPanelBottom, 0);
+            this.Controls.SetChildIndex(this.uPanelBody, 0);
+            this.uPanelBottom.ClientArea.ResumeLayout(false);
+            this.uPanelBottom.ResumeLayout(false);
+            this.uPanelTop.ClientArea.ResumeLayout(false);
+            this.uPanelTop.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtSearch)).EndInit();
+            this.uPanelBody.ClientArea.ResumeLayout(false);
+            this.uPanelBody.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.ugResult)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private Infragistics.Win.Misc.UltraPanel uPanelBottom;
+        private Infragistics.Win.Misc.UltraButton uBtnDelete;
+        private Infragistics.Win.Misc.UltraButton uBtnClose;
+        private Infragistics.Win.Misc.UltraPanel uPanelTop;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtSearch;
+        private Infragistics.Win.Misc.UltraButton uBtnFind;
+        private Infragistics.Win.Misc.UltraPanel uPanelBody;
+        private Infragistics.Win.UltraWinGrid.UltraGrid ugResult;
+    }
+}

@@ -1,0 +1,148 @@
+namespace Administration
+{
+    partial class MaterialCategoryEditorForm
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            Infragistics.Win.Appearance appearanceSave = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearanceClose = new Infragistics.Win.Appearance();
+            this.uPanelBottom = new Infragistics.Win.Misc.UltraPanel();
+            this.uBtnSave = new Infragistics.Win.Misc.UltraButton();
+            this.uBtnClose = new Infragistics.Win.Misc.UltraButton();
+            this.panelBody = new Infragistics.Win.Misc.UltraPanel();
+            this.uCmbType = new Infragistics.Win.UltraWinEditors.UltraComboEditor();
+            this.ulblRole = new Infragistics.Win.Misc.UltraLabel();
+            this.uTxtName = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ulblName = new Infragistics.Win.Misc.UltraLabel();
+            this.uPanelBottom.ClientArea.SuspendLayout();
+            this.uPanelBottom.SuspendLayout();
+            this.panelBody.ClientArea.SuspendLayout();
+            this.panelBody.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.uCmbType)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtName)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // uPanelBottom
+            // 
+            this.uPanelBottom.ClientArea.Controls.Add(this.uBtnSave);
+            this.uPanelBottom.ClientArea.Controls.Add(this.uBtnClose);
+            this.uPanelBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.uPanelBottom.Location = new System.Drawing.Point(4, 156);
+            this.uPanelBottom.Name = "uPanelBottom";
+            this.uPanelBottom.Size = new System.Drawing.Size(246, 30);
+            this.uPanelBottom.TabIndex = 15;
+            // 
+            // uBtnSave
+            // 
+            appearanceSave.Image = global::Administration.Properties.Resources.Save;
+            this.uBtnSave.Appearance = appearanceSave;
+            this.uBtnSave.Dock = System.Windows.Forms.DockStyle.Right;
+            this.uBtnSave.Location = new System.Drawing.Point(96, 0);
+            this.uBtnSave.Name = "uBtnSave";
+            this.uBtnSave.Size = new System.Drawing.Size(75, 30);
+            this.uBtnSave.TabIndex = 24;
+            this.uBtnSave.Text = "Save";
+            this.uBtnSave.Click += new System.EventHandler(this.uBtnSave_Click);
+            // 
+            // uBtnClose
+            // 
+            appearanceClose.Image = global::Administration.Properties.Resources.close;
+            this.uBtnClose.Appearance = appearanceClose;
+            this.uBtnClose.Dock = System.Windows.Forms.DockStyle.Right;
+            this.uBtnClose.Location = new System.Drawing.Point(171, 0);
+            this.uBtnClose.Name = "uBtnClose";
+            this.uBtnClose.Size = new System.Drawing.Size(75, 30);
+            this.uBtnClose.TabIndex = 25;
+            this.uBtnClose.Text = "Close";
+            this.uBtnClose.Click += new System.EventHandler(this.uBtnClose_Click);
+            // 
+            // panelBody
+            // 
+            this.panelBody.ClientArea.Controls.Add(this.uCmbType);
+            this.panelBody.ClientArea.Controls.Add(this.ulblRole);
+            this.panelBody.ClientArea.Controls.Add(this.uTxtName);
+            this.panelBody.ClientArea.Controls.Add(this.ulblName);
+            this.panelBody.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelBody.Location = new System.Drawing.Point(4, 26);
+            this.panelBody.Name = "panelBody";
+            this.panelBody.Size = new System.Drawing.Size(246, 130);
+            this.panelBody.TabIndex = 0;
+            // 
+            // uCmbType
+            // 
+            this.uCmbType.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+            this.uCmbType.Location = new System.Drawing.Point(8, 35);
+            this.uCmbType.Name = "uCmbType";
+            this.uCmbType.Size = new System.Drawing.Size(224, 23);
+            this.uCmbType.TabIndex = 55;
+            // 
+            // ulblRole
+            // 
+            this.ulblRole.AutoSize = true;
+            this.ulblRole.Location = new System.Drawing.Point(8, 13);
+            this.ulblRole.Name = "ulblRole";
+            this.ulblRole.Size = new System.Drawing.Size(78, 16);
+            this.ulblRole.TabIndex = 54;
+            this.ulblRole.Text = "Material Type";
+            // 
+            // uTxtName
+            // 
+            this.uTxtName.Location = new System.Drawing.Point(8, 92);
+            this.uTxtName.Name = "uTxtName";
+            this.uTxtName.Size = new System.Drawing.Size(224, 23);
+            this.uTxtName.TabIndex = 53;
+            // 
+            // ulblName
+            // 
+            this.ulblName.AutoSize = true;
+            this.ulblName.Location = new System.Drawing.Point(7, 70);
+            this.ulblName.Name = "ulblName";
+            this.ulblName.Size = new System.Drawing.Size(36, 16);
+            this.ulblName.TabIndex = 1;
+            this.ulblName.Text = "Name";
+            // 
+            // MaterialCategoryEditorForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(254, 190);
+            this.ControlBox = false;
+            this.Controls.Add(this.panelBody);
+            this.Controls.Add(this.uPanelBottom);
+            this.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Name = "MaterialCategoryEditorForm";
+            this.Text = "Create / Modify Material Category";
+            this.Load += new System.EventHandler(this.MaterialCategoryEditorForm_Load);
+            this.Controls.SetChildIndex(this.uPanelBottom, 0);
+            this.Controls.SetChildIndex(this.panelBody, 0);
+            this.uPanelBottom.ClientArea.ResumeLayout(false);
+            this.uPanelBottom.ResumeLayout(false);
+            this.panelBody.ClientArea.ResumeLayout(false);
+            this.panelBody.ClientArea.PerformLayout();
+            this.panelBody.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.uCmbType)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uTxtName)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        private Infragistics.Win.Misc.UltraPanel uPanelBottom;
+        private Infragistics.Win.Misc.UltraPanel panelBody;
+        private Infragistics.Win.Misc.UltraLabel ulblName;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor uTxtName;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor uCmbType;
+        private Infragistics.Win.Misc.UltraLabel ulblRole;
+        private Infragistics.Win.Misc.UltraButton uBtnSave;
+        private Infragistics.Win.Misc.UltraButton uBtnClose;
+    }
+}

@@ -1,0 +1,99 @@
+using System;
+using System.Windows.Forms;
+using SELRADEX.ServerData;
+using SELRADEX.Services;
+
+namespace Administration
+{
+    public partial class ProductCategoryEditorForm : BaseForm
+    {
+        public ProductCategoryEditorForm()
+        {
+            InitializeComponent();
+        }
+
+        #region Utility Method
+        
+        /// <summary>
+        /// Reading this property shows warnings and moves focus, so read it once per save.
+        /// </summary>
+        bool IsValid
+        {
+            get
+            {
+                if (string.IsNullOrEmpty(uTxtName.Text))
+                {
+                    ShowWarning("Please enter product category.");
+                    uTxtName.Focus();
+                    return false;
+                }
+
+                if (!ProductCategoryService.IsUnique(Id, uTxtName.Text.Trim()))
+                {
+                    ShowWarning("Information already exists.");
+                    return false;
+                }
+
+                return true;
+            }
+        }
+
+        #endregion
+
+        #region Event Handler
+        
+        /// <summary>
+        /// Only an existing category is loaded; with no Id the name box starts empty.
+        /// </summary>
+        private void ProductCategoryEditorForm_Load(object sender, EventArgs e)
+        {
+            if (Id.HasValue)
+            {
+                selradex_product_category_master r = ProductCategoryService.GetById(Id.Value);
+                uTxtName.Text = r.Name;
+            }
+        }
+
+        private void uBtnSave_Click(object sender, EventArgs e)
+        {
+            if (!IsValid)
+                return;
+
+            selradex_product_category_master c = null;
+            string m = "Information does not save due to error.";
+            // Id chooses update over insert; a null result from either means the save failed and
+            // the dialog stays open.
+            if (Id.HasValue)
+            {
+                c = ProductCategoryService.SaveOrUpdate(Id.Value, uTxtName.Text);
+                m = "Information saved successfully.";
+            }
+            else
+            {
+                c = ProductCategoryService.Save(uTxtName.Text);
+                m = string.Format("Information saved successfully.");
+            }
+            if (c != null)
+            {
+                ShowInformation(m);
+                // A set Opener must be a ProductCategoryViewForm, or the as cast yields null and
+                // the call throws.
+                if (Opener != null)
+                    (Opener as ProductCategoryViewForm).BindGridView();
+
+                Close();
+            }
+            else
+            {
+                m = "Information does not save due to error.";
+                ShowError(m);
+            }
+        }
+
+        private void uBtnClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+        #endregion
+    }
+}
