@@ -2,9 +2,9 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using UACI.Services;
-using UACI.ServerData;
-using UACI.Utils;
+using SELRADEX.Services;
+using SELRADEX.ServerData;
+using SELRADEX.Utils;
 
 namespace Administration
 {
@@ -41,8 +41,8 @@ namespace Administration
                                // including the spelling "IsMandetory", or those columns will not
                                // bind.
                                r.ID,
-                               Category = r.uaci_material_master.uaci_material_category_master.Name,
-                               Material = r.uaci_material_master.Name,
+                               Category = r.selradex_material_master.selradex_material_category_master.Name,
+                               Material = r.selradex_material_master.Name,
                                IsMandetory = r.IsMandatory,
                                r.Parameter,
                                r.AcceptableResult,
@@ -112,8 +112,8 @@ namespace Administration
                            select new
                            {
                                r.ID,
-                               Category = r.uaci_material_master.uaci_material_category_master.Name,
-                               Material = r.uaci_material_master.Name,
+                               Category = r.selradex_material_master.selradex_material_category_master.Name,
+                               Material = r.selradex_material_master.Name,
                                IsMandetory = r.IsMandatory,
                                r.Parameter,
                                r.AcceptableResult,

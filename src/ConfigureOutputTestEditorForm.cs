@@ -86,6 +86,7 @@ namespace Administration
                 uCmbTest.Value = data.selradex_test_master.ID;
                 uTxtParameter.Text = data.Parameter;
                 uChkMandatory.Checked = data.IsMandatory.Value;
+                uCmbQCType.Value = data.OutputQCTypeID ?? 0;
                 // This raises uCmbComparisonType_ValueChanged, which shows the group box for the
                 // loaded type before its fields are filled.
                 uCmbComparisonType.Value = data.ComparisonTypeId;

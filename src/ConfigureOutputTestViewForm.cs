@@ -375,6 +375,7 @@ namespace Administration
             this.ugResult.Name = "ugResult";
             this.ugResult.Size = new System.Drawing.Size(558, 285);
             this.ugResult.TabIndex = 4;
+            this.ugResult.InitializeRow += new Infragistics.Win.UltraWinGrid.InitializeRowEventHandler(this.ugResult_InitializeRow);
             // 
             // ConfigureOutputTestViewForm
             // 

@@ -123,7 +123,7 @@ namespace Administration
                 uTxtStartKm.Text = record.StartKm.HasValue ? record.StartKm.Value.ToString("#0.000") : "";
                 uTxtEndKm.Text =  record.EndKm.HasValue ? record.EndKm.Value.ToString("#0.000") : "";
                 uTxtStartComment.Text =  record.StartComment;
-                uTxtStartComment.Text =  record.StartComment;
+                uTxtEndComment.Text =  record.EndComment;
                 uCmbVehicleType.Value = record.VehicleType.HasValue ? record.VehicleType.Value : 0;
 
                 // Once an entry has a vehicle type, it can no longer be changed here.

@@ -1,8 +1,8 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using UACI.ServerData;
-using UACI.Services;
+using SELRADEX.ServerData;
+using SELRADEX.Services;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Administration

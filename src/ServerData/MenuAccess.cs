@@ -1,0 +1,12 @@
+namespace SELRADEX.ServerData
+{
+    public class MenuAccess
+    {
+        public long MenuID { get; set; }
+        public bool? IsAdd { get; set; }
+        public bool? IsEdit { get; set; }
+        public bool? IsDelete { get; set; }
+        public bool? IsPrint { get; set; }
+        public bool? IsView { get; set; }
+    }
+}

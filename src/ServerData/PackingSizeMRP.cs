@@ -1,0 +1,9 @@
+namespace SELRADEX.ServerData
+{
+    public class PackingSizeMRP
+    {
+        public long PackingSizeID { get; set; }
+        public decimal MRP { get; set; }
+        public bool RollingIndentAccessibility { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace SELRADEX.ServerData
+{
+    public class selradex_location_master
+    {
+        public long ID { get; set; }
+        public long? StateID { get; set; }
+        public long? DistrictID { get; set; }
+        public string Name { get; set; }
+        public bool IsActive { get; set; }
+        public selradex_state_master selradex_state_master { get; set; }
+        public selradex_district_master selradex_district_master { get; set; }
+    }
+}
