@@ -52,12 +52,14 @@ namespace Administration
 
         /// <summary>
         /// MDIForm carries on whatever the dialog answers, so leaving it without signing in ends
-        /// the program here.
+        /// the program here. The exit waits until the main window is shown, once this
+        /// dialog's own loop has ended: that loop would otherwise take the quit message meant for
+        /// the program's loop.
         /// </summary>
         private void LoginForm_FormClosed(object sender, FormClosedEventArgs e)
         {
             if (!signedIn)
-                Application.Exit();
+                Owner.Shown += (owner, args) => Application.Exit();
         }
     }
 }
