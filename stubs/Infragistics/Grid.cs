@@ -535,8 +535,10 @@ namespace Infragistics.Win.UltraWinGrid
             }
             foreach (UltraGridRow row in rows)
             {
-                row.ViewRow = View.Rows[View.Rows.Add()];
-                row.ViewRow.Tag = row;
+                // The tag goes in first: adding a row can move the current cell onto it.
+                DataGridViewRow viewRow = new DataGridViewRow { Tag = row };
+                viewRow.CreateCells(View);
+                row.ViewRow = View.Rows[View.Rows.Add(viewRow)];
                 if (row.IsGroup)
                 {
                     row.ViewRow.ReadOnly = true;

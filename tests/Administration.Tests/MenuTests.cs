@@ -12,14 +12,29 @@ namespace Administration.Tests
         [Fact]
         public void Each_menu_item_opens_its_screen_as_a_child_of_the_main_window()
         {
+            // The last five items are hidden: they open through the menu's handler with their caption.
+            Dictionary<string, System.Type> screens = new Dictionary<string, System.Type>
+            {
+                { "Financial Year", typeof(FinancialYearViewForm) }, { "State Management", typeof(StateViewForm) },
+                { "District Management", typeof(DistrictViewForm) }, { "Location Management", typeof(LocationViewForm) },
+                { "Inventory Management", typeof(InventoryViewForm) }, { "Employee Management", typeof(EmployeeViewForm) },
+                { "Customer Management", typeof(CustomerViewForm) }, { "Retailer Management", typeof(RetailerViewForm) },
+                { "Product Category", typeof(ProductCategoryViewForm) }, { "Unit Management", typeof(UnitViewForm) },
+                { "Packing Size Management", typeof(PackingSizeViewForm) }, { "Product Management", typeof(ProductViewForm) },
+                { "Vendor Management", typeof(VendorViewForm) }, { "Material Category", typeof(MaterialCategoryViewForm) },
+                { "Material Management", typeof(MaterialViewForm) }, { "Day Start-End Management", typeof(DayStartEndViewForm) },
+                { "Campaign Management", typeof(CampaignViewForm) }, { "Meeting Management", typeof(MeetingViewForm) },
+                { "Send SMS", typeof(SendSMSForm) }, { "Message Board", typeof(MessageBoardForm) },
+                { "User Role Management", typeof(RoleViewForm) }, { "Test Management", typeof(TestViewForm) },
+                { "Configure Input Test", typeof(ConfigureInputTestViewForm) }, { "Configure Output Test", typeof(ConfigureOutputTestViewForm) },
+                { "Configure Packing Test", typeof(ConfigurePackingTestViewForm) },
+            };
             Ui.Run(() =>
             {
                 MDIForm main = Ui.SignIn();
-                Assert.IsType<StateViewForm>(Ui.Open<StateViewForm>(main, "State Management"));
-                Assert.IsType<MessageBoardForm>(Ui.Open<MessageBoardForm>(main, "Message Board"));
-                // Hidden items still open their screens through the menu's handler.
-                Assert.IsType<ConfigurePackingTestViewForm>(Ui.Open<ConfigurePackingTestViewForm>(main, "Configure Packing Test"));
-                Assert.Equal(3, main.MdiChildren.Length);
+                foreach (KeyValuePair<string, System.Type> screen in screens)
+                    Assert.IsType(screen.Value, Ui.Open<Form>(main, screen.Key));
+                Assert.Equal(screens.Count, main.MdiChildren.Length);
                 Assert.Empty(Ui.Messages);
             });
         }

@@ -36,8 +36,10 @@ namespace Administration.Tests
                 db.Database.EnsureDeleted();
                 db.Database.EnsureCreated();
             }
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
             Thread thread = new Thread(() =>
             {
+                Application.ThreadException += (sender, e) => Messages.Add("Exception: " + e.Exception);
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 20 };
                 timer.Tick += (sender, e) => Next();
                 timer.Start();
