@@ -58,8 +58,7 @@ namespace SELRADEX.Services
 
         /// <summary>
         /// The dates arrive as the editor's "dd/MM/yyyy" text. Null (the save failed) when a date
-        /// does not parse, the end is before the start, the range is empty, or the dates overlap
-        /// an active year.
+        /// does not parse, the end is before the start, or the range is empty.
         /// </summary>
         public static selradex_financial_year_master Save(string startDate, string endDate, string yearRange, string yearRangeShort)
         {
@@ -73,8 +72,6 @@ namespace SELRADEX.Services
             {
                 using (var db = new SELRADEXEntities())
                 {
-                    if (db.selradex_financial_year_master.Any(r => r.IsActive && r.StartDate <= end && r.EndDate >= start))
-                        return null;
                     var entity = new selradex_financial_year_master
                     {
                         StartDate = start,
