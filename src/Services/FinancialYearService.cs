@@ -104,9 +104,13 @@ namespace SELRADEX.Services
             }
         }
 
+        /// <summary>
+        /// In the user's culture, as the editor writes the dates: "/" stands for its date
+        /// separator, which is "-" in India.
+        /// </summary>
         private static bool TryParseDate(string text, out DateTime value)
         {
-            return DateTime.TryParseExact((text ?? string.Empty).Trim(), DateFormats, CultureInfo.InvariantCulture,
+            return DateTime.TryParseExact((text ?? string.Empty).Trim(), DateFormats, CultureInfo.CurrentCulture,
                 DateTimeStyles.None, out value);
         }
     }
