@@ -148,9 +148,21 @@ namespace Administration.Tests
             }
             else if (handlers.Count > 0)
             {
-                // Later, so that the handler's own modal windows meet a timer that is not busy.
+                // Later, so that the handler's own modal windows meet a timer that is not busy. Mono
+                // drops what a BeginInvoke'd call throws, so the handler's exception is recorded here.
                 Action<Form> handle = handlers.Dequeue();
-                top.BeginInvoke((Action)(() => handle(top)));
+                top.BeginInvoke((Action)(() =>
+                {
+                    try
+                    {
+                        handle(top);
+                    }
+                    catch (Exception e)
+                    {
+                        Messages.Add("Exception: " + e);
+                        top.Close();
+                    }
+                }));
             }
             else
             {
