@@ -34,7 +34,7 @@ namespace Administration.Tests
         }
 
         /// <summary>
-        /// Under the Indian culture of the program's users, whose dates are written with dashes.
+        /// Under the en-IN culture, whose date separator is "-": the editor writes the dates so.
         /// </summary>
         [Fact]
         public void Financial_year_add_proposes_the_year_after_the_last_then_find_and_delete()
