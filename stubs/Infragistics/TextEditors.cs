@@ -85,12 +85,12 @@ namespace Infragistics.Win.UltraWinSchedule
 
         public override string Text
         {
-            get { return Value.ToString(CustomFormat ?? "dd/MM/yyyy", CultureInfo.InvariantCulture); }
+            get { return Value.ToString(CustomFormat ?? "dd/MM/yyyy", CultureInfo.CurrentCulture); }
             set
             {
                 if (string.IsNullOrEmpty(value) || CustomFormat == null) return;
                 string format = value.Length == 8 && long.TryParse(value, out long digits) ? "ddMMyyyy" : CustomFormat;
-                Value = DateTime.ParseExact(value, format, CultureInfo.InvariantCulture);
+                Value = DateTime.ParseExact(value, format, CultureInfo.CurrentCulture);
             }
         }
 

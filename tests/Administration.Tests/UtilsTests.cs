@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.Threading;
 using SELRADEX.Utils;
 using Xunit;
 
@@ -7,10 +9,19 @@ namespace Administration.Tests
     public class UtilsTests
     {
         [Fact]
-        public void ConvertToDate_reads_the_calendar_text_day_first()
+        public void ConvertToDate_reads_the_date_day_first_as_the_form_writes_it_in_the_users_culture()
         {
-            Assert.Equal(new DateTime(2026, 12, 14), Common.ConvertToDate("14/12/2026"));
-            Assert.Throws<FormatException>(() => Common.ConvertToDate("2026-12-14"));
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-IN");
+            try
+            {
+                Assert.Equal(new DateTime(2026, 12, 14), Common.ConvertToDate(new DateTime(2026, 12, 14).ToString("dd/MM/yyyy")));
+                Assert.Throws<FormatException>(() => Common.ConvertToDate("2026-12-14"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]
