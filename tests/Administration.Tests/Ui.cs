@@ -150,7 +150,20 @@ namespace Administration.Tests
             {
                 // Later, so that the handler's own modal windows meet a timer that is not busy.
                 Action<Form> handle = handlers.Dequeue();
-                top.BeginInvoke((Action)(() => handle(top)));
+                // A handler's exception would be lost with the BeginInvoke; it is recorded and the window closed, so that
+                // the test fails instead of hanging.
+                top.BeginInvoke((Action)(() =>
+                {
+                    try
+                    {
+                        handle(top);
+                    }
+                    catch (Exception e)
+                    {
+                        Messages.Add("Exception: " + e);
+                        top.Close();
+                    }
+                }));
             }
             else
             {
