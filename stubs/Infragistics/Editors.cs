@@ -191,7 +191,8 @@ namespace Infragistics.Win.UltraWinEditors
 
     /// <summary>
     /// A row of radio buttons, one per ValueListItem, with the Value rules of UltraComboEditor. An
-    /// item whose CheckState is Checked is the one chosen at the start.
+    /// item whose CheckState is Checked is the one chosen at the start. Buttons that don't fit the
+    /// width share it.
     /// </summary>
     public class UltraOptionSet : Control, ISupportInitialize
     {
@@ -267,6 +268,30 @@ namespace Infragistics.Win.UltraWinEditors
                 ((RadioButton)panel.Controls[index]).Checked = true;
             }
             syncing = false;
+            FitButtons();
+        }
+
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            FitButtons();
+        }
+
+        /// <summary>
+        /// Buttons too wide for the row together share its width, each cut in proportion, so that
+        /// none falls outside the control where it could not be picked.
+        /// </summary>
+        private void FitButtons()
+        {
+            List<RadioButton> buttons = panel.Controls.OfType<RadioButton>().ToList();
+            buttons.ForEach(b => b.AutoSize = true);
+            int needed = buttons.Sum(b => b.PreferredSize.Width + b.Margin.Horizontal);
+            if (needed <= ClientSize.Width) return;
+            foreach (RadioButton button in buttons)
+            {
+                button.AutoSize = false;
+                button.Width = Math.Max(ClientSize.Width * (button.PreferredSize.Width + button.Margin.Horizontal) / needed - button.Margin.Horizontal, 1);
+            }
         }
 
         private void Select(int index, object otherValue)
