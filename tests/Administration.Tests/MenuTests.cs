@@ -42,15 +42,16 @@ namespace Administration.Tests
         [Fact]
         public void A_user_without_the_delete_right_finds_that_screens_delete_button_disabled()
         {
-            long stateMenu = MenuService.GetAllActiveByModule("Administration").Single(m => m.Name == "State Management").ID;
-            List<MenuAccess> rights = new List<MenuAccess>
-            {
-                new MenuAccess { MenuID = stateMenu, IsView = true, IsAdd = true, IsEdit = true, IsDelete = false, IsPrint = true }
-            };
-            Assert.NotNull(EmployeeService.Save("Clerk", "9000000001", "", false, false, false, 1, "clerk", "clerk", 1, new long[0], null, rights));
-
+            // Inside Run: the first Run makes the tests' database afresh, which would drop a row saved before it.
             Ui.Run(() =>
             {
+                long stateMenu = MenuService.GetAllActiveByModule("Administration").Single(m => m.Name == "State Management").ID;
+                List<MenuAccess> rights = new List<MenuAccess>
+                {
+                    new MenuAccess { MenuID = stateMenu, IsView = true, IsAdd = true, IsEdit = true, IsDelete = false, IsPrint = true }
+                };
+                Assert.NotNull(EmployeeService.Save("Clerk", "9000000001", "", false, false, false, 1, "clerk", "clerk", 1, new long[0], null, rights));
+
                 MDIForm main = Ui.SignIn("clerk", "clerk");
                 StateViewForm states = Ui.Open<StateViewForm>(main, "State Management");
                 Assert.False(Ui.Find<Control>(states, "uBtnDelete").Enabled);
