@@ -150,7 +150,7 @@ namespace Administration
                     // first part is not "Others" selects no option.
                     if (customer.LastOnHoldReason.IndexOf(": ") > -1)
                     {
-                        var x = customer.LastOnHoldReason.Split(":".ToCharArray());
+                        var x = customer.LastOnHoldReason.Split(":".ToCharArray(), 2);
                         if ("Others".Equals(x[0]))
                         {
                             uOptReason.Value = x[0];
@@ -262,7 +262,7 @@ namespace Administration
             {
                 if (OnHoldReason.IndexOf(": ") > -1)
                 {
-                    var x = OnHoldReason.Split(":".ToCharArray());
+                    var x = OnHoldReason.Split(":".ToCharArray(), 2);
                     if ("Others".Equals(x[0]))
                     {
                         uOptReason.Value = x[0];
@@ -292,7 +292,7 @@ namespace Administration
                 uTxtReason.Enabled = true;
                 if (OnHoldReason.IndexOf(": ") > -1)
                 {
-                    var x = OnHoldReason.Split(":".ToCharArray());
+                    var x = OnHoldReason.Split(":".ToCharArray(), 2);
                     if ("Others".Equals(x[0]))
                     {
                         uTxtReason.Text = x[1].Trim();

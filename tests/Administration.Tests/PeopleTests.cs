@@ -165,13 +165,14 @@ namespace Administration.Tests
         }
 
         [Fact]
-        public void The_employee_editor_warns_for_each_missing_field_in_turn_and_for_a_name_already_used()
+        public void The_employee_editor_warns_for_each_missing_field_in_turn_and_refuses_a_name_or_login_already_used()
         {
             Ui.Run(() =>
             {
                 string tag = Tag();
                 long inventory = NewInventory(tag).ID;
-                NewEmployee("Taken " + tag, 1, null, inventory);
+                EmployeeService.Save("Taken " + tag, "9800000000", "t@example.com", false, false, false, 1, "taken" + tag, "pw", 1,
+                    new[] { inventory }, null, new List<MenuAccess>());
                 EmployeeViewForm employees = Ui.Open<EmployeeViewForm>(Ui.SignIn(), "Employee Management");
 
                 Ui.OnDialog<EmployeeEditorForm>(editor =>
@@ -188,6 +189,10 @@ namespace Administration.Tests
                     UltraGrid inventories = Ui.Find<UltraGrid>(editor, "ugInventory");
                     ClickCell(inventories, RowWith(inventories, "ID", inventory), "Check");
                     Ui.Click(editor, "uBtnSave");
+                    // A login another active employee signs in with: one login must find one user.
+                    Ui.Find<Control>(editor, "uTxtName").Text = "Other " + tag;
+                    Ui.Find<Control>(editor, "uTxtLoginID").Text = " TAKEN" + tag;
+                    Ui.Click(editor, "uBtnSave");
                     Ui.Click(editor, "uBtnClose");
                 });
                 Ui.Click(employees, "uBtnAdd");
@@ -195,8 +200,9 @@ namespace Administration.Tests
                 Assert.Equal(new[]
                 {
                     "Please enter name.", "Please enter email.", "Please enter mobile number.", "Please select employee type.",
-                    "Please select inventory.", "Information already exists."
+                    "Please select inventory.", "Information already exists.", "Information does not save due to error."
                 }, Ui.Messages);
+                Assert.DoesNotContain(EmployeeService.GetAll(), e => e.Name == "Other " + tag);
             });
         }
 
@@ -279,6 +285,8 @@ namespace Administration.Tests
 
                 Ui.OnDialog<RoleEditorForm>(editor =>
                 {
+                    // The editor checks nothing; a blank name is refused by the save.
+                    Ui.Click(editor, "uBtnSave");
                     Ui.Find<Control>(editor, "uTxtRoleName").Text = "Role " + tag;
                     Ui.Find<UltraOptionSet>(editor, "uOptAccessType").Value = 2;
                     UltraGrid rights = Ui.Find<UltraGrid>(editor, "ugAccessPermission");
@@ -326,7 +334,8 @@ namespace Administration.Tests
                 SelectRow(list, RowWith(list, "Role", "Role " + tag));
                 Ui.Click(roles, "uBtnDelete");
                 Assert.Equal(Color.Red, RowWith(list, "Role", "Role " + tag).CellAppearance.BackColor);
-                Assert.Equal(new[] { "Information saved successfully.", "Information saved successfully.", "Information deleted successfully" }, Ui.Messages);
+                Assert.Equal(new[] { "Information does not save due to error.", "Information saved successfully.", "Information saved successfully.",
+                    "Information deleted successfully" }, Ui.Messages);
             });
         }
 
@@ -417,7 +426,7 @@ namespace Administration.Tests
                 UltraGrid list = Ui.Find<UltraGrid>(customers, "ugResult");
 
                 List<string> stored = new List<string>(), loaded = new List<string>();
-                foreach (string[] reason in new[] { new[] { "Outstanding", "" }, new[] { "Papers Not Clear", "" }, new[] { "Others", "no GST papers" } })
+                foreach (string[] reason in new[] { new[] { "Outstanding", "" }, new[] { "Papers Not Clear", "" }, new[] { "Others", "no GST papers" }, new[] { "Others", "due: 15 days" } })
                 {
                     SelectRow(list, RowWith(list, "ID", customer.ID));
                     Ui.OnDialog<CustomerEditorForm>(editor =>
@@ -440,10 +449,10 @@ namespace Administration.Tests
                     Ui.Click(customers, "uBtnEdit");
                 }
 
-                Assert.Equal(new[] { "Outstanding", "Papers Not Clear", "Others: no GST papers" }, stored);
+                Assert.Equal(new[] { "Outstanding", "Papers Not Clear", "Others: no GST papers", "Others: due: 15 days" }, stored);
                 Assert.Equal(1L, CustomerService.GetById(customer.ID).ModifiedBy);
-                Assert.Equal(new[] { "Outstanding||False", "Papers Not Clear||False", "Others|no GST papers|True" }, loaded);
-                Assert.Equal(Enumerable.Repeat("Information saved successfully.", 3), Ui.Messages);
+                Assert.Equal(new[] { "Outstanding||False", "Papers Not Clear||False", "Others|no GST papers|True", "Others|due: 15 days|True" }, loaded);
+                Assert.Equal(Enumerable.Repeat("Information saved successfully.", 4), Ui.Messages);
             });
         }
 
@@ -483,6 +492,43 @@ namespace Administration.Tests
                 Assert.Equal(new[] { "NON PESTICIDES=Final " + tag + "-NP", "PESTICIDES=Final " + tag + "-P" },
                     CustomerService.GetById(customer.ID).selradex_customer_ledger_master.Select(l => l.TypeName + "=" + l.Name).OrderBy(n => n));
                 Assert.Equal(new[] { "Information saved successfully.", "Information saved successfully." }, Ui.Messages);
+            });
+        }
+
+        [Fact]
+        public void The_customer_editor_warns_for_each_missing_choice_a_hold_without_reason_and_a_name_already_used()
+        {
+            Ui.Run(() =>
+            {
+                string tag = Tag();
+                Place place = NewPlace(tag);
+                CustomerService.Save("Taken " + tag, "9700000007", "", place.Inventory, place.Location, place.Junior, null, false, null, "",
+                    new Dictionary<string, string>());
+                CustomerViewForm customers = Ui.Open<CustomerViewForm>(Ui.SignIn(), "Customer Management");
+
+                Ui.OnDialog<CustomerEditorForm>(editor =>
+                {
+                    Ui.Click(editor, "uBtnSave");
+                    Ui.Find<Control>(editor, "uTxtName").Text = "TAKEN " + tag;
+                    Ui.Click(editor, "uBtnSave");
+                    // A junior with an inventory fills inventory and state; the location is still wanted.
+                    Ui.Find<UltraComboEditor>(editor, "uCmbJuniorExecutive").Value = place.Junior;
+                    Ui.Click(editor, "uBtnSave");
+                    Ui.Find<UltraComboEditor>(editor, "uCmbDistrict").Value = place.District;
+                    Ui.Find<UltraComboEditor>(editor, "uCmbLocation").Value = place.Location;
+                    Ui.Find<UltraCheckEditor>(editor, "uChkCanHold").Checked = true;
+                    Ui.Click(editor, "uBtnSave");
+                    Ui.Find<UltraCheckEditor>(editor, "uChkCanHold").Checked = false;
+                    Ui.Click(editor, "uBtnSave");
+                    Ui.Click(editor, "uBtnClose");
+                });
+                Ui.Click(customers, "uBtnAdd");
+
+                Assert.Equal(new[]
+                {
+                    "Please enter customer name.", "Please select junior executive.", "Please select location.", "Please select reason.",
+                    "Information already exists."
+                }, Ui.Messages);
             });
         }
 
