@@ -360,7 +360,9 @@ namespace Administration.Tests
                     UltraComboEditor district = Ui.Find<UltraComboEditor>(editor, "uCmbDistrict");
                     defaulted["districts"] = string.Join(",", ((List<selradex_district_master>)district.DataSource).Select(d => d.Name));
                     district.Value = place.District;
-                    Ui.Find<UltraComboEditor>(editor, "uCmbLocation").Value = place.Location;
+                    UltraComboEditor location = Ui.Find<UltraComboEditor>(editor, "uCmbLocation");
+                    defaulted["locations"] = string.Join(",", ((List<selradex_location_master>)location.DataSource).Select(l => l.Name));
+                    location.Value = place.Location;
                     Ui.Find<Control>(editor, "uTxtName").Text = "Customer " + tag;
                     Ui.Find<Control>(editor, "uTxtMobileNo").Text = "9700000001";
                     Ui.Find<Control>(editor, "uTxtAddress").Text = "1 Market Road";
@@ -376,6 +378,7 @@ namespace Administration.Tests
                 Assert.Equal(place.Inventory, defaulted["inventory"]);
                 Assert.Equal(place.State, defaulted["state"]);
                 Assert.Equal("-- Please Select --,District " + tag, defaulted["districts"]);
+                Assert.Equal("-- Please Select --,Location " + tag, defaulted["locations"]);
                 UltraGrid list = Ui.Find<UltraGrid>(customers, "ugResult");
                 UltraGridRow listed = RowWith(list, "Name", "Customer " + tag);
                 selradex_customer_master saved = CustomerService.GetById((long)listed.Cells["ID"].Value);
