@@ -17,13 +17,12 @@ namespace Administration.Tests
         public void Print_on_the_employee_screen_previews_every_employee_with_the_one_each_reports_to()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
-            selradex_employee_master lead = EmployeeService.Save("Lead " + tag, "9100000001", "lead@example.com", false, false, false, 1,
-                "lead" + tag, "pw", 1, new long[0], null, new List<MenuAccess>());
-            EmployeeService.Save("Senior " + tag, "9100000002", "senior@example.com", false, false, false, 2,
-                "senior" + tag, "pw", 1, new long[0], lead.ID, new List<MenuAccess>());
-
             Ui.Run(() =>
             {
+                selradex_employee_master lead = EmployeeService.Save("Lead " + tag, "9100000001", "lead@example.com", false, false, false, 1,
+                    "lead" + tag, "pw", 1, new long[0], null, new List<MenuAccess>());
+                EmployeeService.Save("Senior " + tag, "9100000002", "senior@example.com", false, false, false, 2,
+                    "senior" + tag, "pw", 1, new long[0], lead.ID, new List<MenuAccess>());
                 EmployeeViewForm employees = Ui.Open<EmployeeViewForm>(Ui.SignIn(), "Employee Management");
                 string parameter = null;
                 string[] columns = null;

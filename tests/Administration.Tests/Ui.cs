@@ -96,6 +96,8 @@ namespace Administration.Tests
                 Find<Control>(login, "uTxtLoginId").Text = loginId;
                 Find<Control>(login, "uTxtPassword").Text = password;
                 Click(login, "uBtnLogin");
+                if (login.Visible)
+                    throw new InvalidOperationException("The sign-in was refused.");
             });
             main.Show();
             return main;
