@@ -134,6 +134,17 @@ namespace Administration.Tests
             Find<Button>(parent, button).PerformClick();
         }
 
+        /// <summary>
+        /// Clicks an editor's Save. An editor that stays open (the save was refused) is closed, so
+        /// that the test goes on to fail on what it checks instead of waiting for the dialog.
+        /// </summary>
+        public static void Save(Form editor)
+        {
+            Click(editor, "uBtnSave");
+            if (editor.Visible)
+                editor.Close();
+        }
+
         private static void Next()
         {
             Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && !seen.Contains(f));
