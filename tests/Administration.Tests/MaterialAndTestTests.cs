@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
@@ -16,6 +17,12 @@ namespace Administration.Tests
     public class MaterialAndTestTests
     {
         private const string Saved = "Information saved successfully.", Deleted = "Information deleted successfully";
+
+        public MaterialAndTestTests()
+        {
+            // The run's database is made afresh when Ui is first used: before this test puts its data in.
+            RuntimeHelpers.RunClassConstructor(typeof(Ui).TypeHandle);
+        }
 
         [Fact]
         public void Material_category_is_added_with_its_type_found_edited_and_deleted()
