@@ -281,7 +281,8 @@ namespace Administration.Tests
                 Assert.Equal(Color.Red, Row(view, "Parameter", parameter).CellAppearance.BackColor);
                 Assert.Equal(new[] { Saved, Saved, Deleted }, Ui.Messages);
             });
-            Assert.Equal(new[] { "-- Please Select --", material.Name }, materials.Where(m => m == material.Name || m.StartsWith("--")));
+            Assert.Equal("-- Please Select --", materials[0]);
+            Assert.Contains(material.Name, materials);
             Assert.DoesNotContain(can.Name, materials);
             Assert.Equal(new object[] { (int)MaterialType.RawMaterial, material.ID, test.ID, (int)ComparisonType.Numeric, "5", "99.5", true, true }, loaded);
             selradex_configure_input_test saved = ConfigureInputTestService.GetAll().Single(t => t.Parameter == parameter);
