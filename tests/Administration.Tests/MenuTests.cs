@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using SELRADEX.ServerData;
 using SELRADEX.Services;
@@ -10,12 +9,6 @@ namespace Administration.Tests
 {
     public class MenuTests
     {
-        public MenuTests()
-        {
-            // The run's database is made afresh when Ui is first used: before this test puts its data in.
-            RuntimeHelpers.RunClassConstructor(typeof(Ui).TypeHandle);
-        }
-
         [Fact]
         public void Each_menu_item_opens_its_screen_as_a_child_of_the_main_window()
         {
