@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
@@ -30,7 +31,8 @@ namespace Administration.Tests
         /// </summary>
         public MasterDataTests()
         {
-            Ui.Run(() => { });
+            // The run's database is made afresh when Ui is first used: before this test puts its data in.
+            RuntimeHelpers.RunClassConstructor(typeof(Ui).TypeHandle);
         }
 
         /// <summary>
