@@ -256,7 +256,7 @@ namespace Infragistics.Win.UltraWinEditors
             panel.Controls.Clear();
             foreach (ValueListItem item in Items.List)
             {
-                RadioButton button = new RadioButton { Text = item.DisplayText, AutoSize = true, Tag = item };
+                RadioButton button = new RadioButton { Text = item.DisplayText, AutoSize = true, Margin = Padding.Empty, Tag = item };
                 button.CheckedChanged += (s, e) => { if (!syncing && button.Checked) Select(Items.List.IndexOf(item), null); };
                 panel.Controls.Add(button);
             }
@@ -271,9 +271,10 @@ namespace Infragistics.Win.UltraWinEditors
             FitButtons();
         }
 
-        protected override void OnResize(EventArgs e)
+        /// <summary>On every layout, so also after the form's scaling has resized the buttons.</summary>
+        protected override void OnLayout(LayoutEventArgs e)
         {
-            base.OnResize(e);
+            base.OnLayout(e);
             FitButtons();
         }
 
@@ -289,8 +290,9 @@ namespace Infragistics.Win.UltraWinEditors
             if (needed <= ClientSize.Width) return;
             foreach (RadioButton button in buttons)
             {
+                int width = button.PreferredSize.Width + button.Margin.Horizontal;
                 button.AutoSize = false;
-                button.Width = Math.Max(ClientSize.Width * (button.PreferredSize.Width + button.Margin.Horizontal) / needed - button.Margin.Horizontal, 1);
+                button.Width = Math.Max(ClientSize.Width * width / needed - button.Margin.Horizontal, 1);
             }
         }
 
