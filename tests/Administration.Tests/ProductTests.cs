@@ -298,14 +298,25 @@ namespace Administration.Tests
                 .Where(r => ((UltraGridRow)r.Tag).ChildBands == null).ToList();
         }
 
-        /// <summary>Picks a file in the open-file dialog as a user does: types its path as the file name and clicks Open.</summary>
+        /// <summary>
+        /// Picks a file in the open-file dialog as a user does: goes to its folder first (its path typed as
+        /// the file name, then Open), since the dialog refuses any file while the folder it remembers from an
+        /// earlier run is gone, then types the file's name and clicks Open. A dialog left open is closed, so
+        /// that the test fails instead of waiting for it.
+        /// </summary>
         private static Action<Form> Pick(string path)
         {
             return dialog =>
             {
                 Label label = dialog.Controls.OfType<Label>().Single(l => l.Text == "File name:");
-                dialog.Controls.OfType<ComboBox>().OrderBy(c => Math.Abs(c.Top - label.Top)).First().Text = path;
-                dialog.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+                ComboBox name = dialog.Controls.OfType<ComboBox>().OrderBy(c => Math.Abs(c.Top - label.Top)).First();
+                Button open = dialog.Controls.OfType<Button>().Single(b => b.Text == "Open");
+                name.Text = Path.GetDirectoryName(path);
+                open.PerformClick();
+                name.Text = Path.GetFileName(path);
+                open.PerformClick();
+                if (dialog.Visible)
+                    dialog.Close();
             };
         }
     }
