@@ -286,13 +286,13 @@ namespace Infragistics.Win.UltraWinEditors
         {
             List<RadioButton> buttons = panel.Controls.OfType<RadioButton>().ToList();
             buttons.ForEach(b => b.AutoSize = true);
-            int needed = buttons.Sum(b => b.PreferredSize.Width + b.Margin.Horizontal);
+            int needed = buttons.Sum(b => b.PreferredSize.Width);
             if (needed <= ClientSize.Width) return;
             foreach (RadioButton button in buttons)
             {
-                int width = button.PreferredSize.Width + button.Margin.Horizontal;
+                int width = button.PreferredSize.Width;
                 button.AutoSize = false;
-                button.Width = Math.Max(ClientSize.Width * width / needed - button.Margin.Horizontal, 1);
+                button.Width = Math.Max(ClientSize.Width * width / needed, 1);
             }
         }
 
