@@ -135,7 +135,7 @@ namespace Administration
             if ((int)uCmbComparisonType.Value == 3)//Boolean Comparison
             {
                 question = uTxtBooleanQuestion.Text;
-                acceptableResult = uOptBooleanAcceptedResult.Value.ToString();
+                acceptableResult = Convert.ToString(uOptBooleanAcceptedResult.Value);
             }
             else if ((int)uCmbComparisonType.Value == 2)//Numeric Comparison
             {

@@ -146,7 +146,7 @@ namespace Administration
             if ((int)uCmbComparisonType.Value == 3)
             {
                 questions = uTxtBooleanQuestion.Text;
-                acceptedResult = uOptBooleanAcceptedResult.Value.ToString();
+                acceptedResult = Convert.ToString(uOptBooleanAcceptedResult.Value);
             }
             else if ((int)uCmbComparisonType.Value == 2)
             {

@@ -145,8 +145,8 @@ namespace Administration
             if (((ComparisonType)(int)uCmbComparisonType.Value) == ComparisonType.Boolean)
             {
                 booleanQuestion = uTxtBooleanQuestion.Text;
-                // This saves the option's DataValue, "Yes" or "No".
-                acceptedResult = uOptBooleanAcceptedResult.Value.ToString();
+                // This saves the option's DataValue, "Yes" or "No", or "" when none is picked.
+                acceptedResult = Convert.ToString(uOptBooleanAcceptedResult.Value);
             }
             else if (((ComparisonType)(int)uCmbComparisonType.Value) == ComparisonType.Numeric)
             {

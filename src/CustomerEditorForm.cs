@@ -66,7 +66,7 @@ namespace Administration
         {
             get
             {
-                if (String.IsNullOrEmpty(uTxtName.Text))
+                if (String.IsNullOrEmpty(uTxtName.Text.Trim()))
                 {
                     ShowWarning("Please enter customer name.");
                     uTxtName.Focus();
@@ -137,7 +137,7 @@ namespace Administration
                 var canHold = customer.CanHoldOrder.HasValue ? customer.CanHoldOrder.Value : false;
                 // This is set before the check box below, because checking it raises
                 // uChkCanHold_CheckedValueChanged, which reads OnHoldReason to pick the option.
-                OnHoldReason = canHold ? Convert.ToString(customer.LastOnHoldReason) : String.Empty;
+                OnHoldReason = canHold ? customer.LastOnHoldReason ?? String.Empty : String.Empty;
 
                 uChkCanHold.Checked = uChkCanHoldPreviously.Checked = canHold;
                 uTxtReason.Text = String.Empty;
@@ -148,9 +148,9 @@ namespace Administration
                     // free text. For example "Others: late stock" splits into "Others" and " late
                     // stock", and the text box gets "late stock". A value containing ": " whose
                     // first part is not "Others" selects no option.
-                    if (customer.LastOnHoldReason.IndexOf(": ") > -1)
+                    if (OnHoldReason.IndexOf(": ") > -1)
                     {
-                        var x = customer.LastOnHoldReason.Split(":".ToCharArray(), 2);
+                        var x = OnHoldReason.Split(":".ToCharArray(), 2);
                         if ("Others".Equals(x[0]))
                         {
                             uOptReason.Value = x[0];
@@ -160,7 +160,7 @@ namespace Administration
                     }
                     else
                     {
-                        uOptReason.Value = customer.LastOnHoldReason;
+                        uOptReason.Value = OnHoldReason;
                         uTxtReason.Enabled = false;
                     }
                 }

@@ -97,11 +97,11 @@ namespace Administration
 
 		private void uBtnPreview_Click(object sender, EventArgs e)
 		{
+			// A click while the report of an earlier one is still being prepared is ignored.
+			if (this.bgWorker.IsBusy) return;
 			this.uaiLoader.Visible = true;
 			this.uaiLoader.AnimationEnabled = true;
 			this.uaiLoader.Start();
-			// RunWorkerAsync throws InvalidOperationException if the worker is still busy from an
-			// earlier click.
 			this.bgWorker.RunWorkerAsync();
 		}
 

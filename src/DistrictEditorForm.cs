@@ -44,9 +44,9 @@ namespace Administration
         {
             get
             {
-                // The cast unboxes DataValue, so the ID values bound to the combo must be boxed
-                // long values.
-                if (((long)uCmbState.SelectedItem.DataValue) <= 0)
+                // Text typed into the combo that names no state selects no item. The cast unboxes
+                // DataValue, so the ID values bound to the combo must be boxed long values.
+                if (uCmbState.SelectedItem == null || ((long)uCmbState.SelectedItem.DataValue) <= 0)
                 {
                     ShowWarning("Please select state");
                     uCmbState.Focus();

@@ -124,7 +124,8 @@ namespace Administration
 
                 var user = employee.selradex_user_master;
                 uTxtLoginID.Text = user.LoginID;
-                uTxtPassword.Text = user.Password;
+                // Only a hash is stored: the box stays empty, and saving it empty keeps the password.
+                uTxtPassword.Text = String.Empty;
                 uOptAccessType.Value = user.AccessType;
 
                 var selectedInventories = employee.selradex_employee_inventory.Select(r => r.InventoryID.Value).ToArray();

@@ -100,11 +100,12 @@ namespace Administration
 
         private void uBtnPreview_Click(object sender, EventArgs e)
         {
+            // A click while the worker is still busy with a previous report is ignored.
+            if (this.bgWorker.IsBusy) return;
             uaiLoader.Visible = true;
             uaiLoader.AnimationEnabled = true;
             uaiLoader.Start();
 
-            // RunWorkerAsync throws if the worker is still busy with a previous report.
             this.bgWorker.RunWorkerAsync();
         }
 

@@ -69,6 +69,7 @@ namespace Administration
 
             ugResult.DataSource = inventories;
             ugResult.DataBind();
+            ugResult.Rows.ExpandAll(true);
         }
 
         private void uBtnAdd_Click(object sender, EventArgs e)

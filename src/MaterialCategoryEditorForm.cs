@@ -39,7 +39,7 @@ namespace Administration
                     uCmbType.Focus();
                     return false;
                 }
-                if (string.IsNullOrEmpty(uTxtName.Text))
+                if (string.IsNullOrEmpty(uTxtName.Text.Trim()))
                 {
                     ShowWarning("Please enter material category.");
                     uTxtName.Focus();

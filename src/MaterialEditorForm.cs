@@ -42,7 +42,7 @@ namespace Administration
             get
             {
                 //check whether the name is empty or not
-                if (string.IsNullOrEmpty(this.uTxtName.Text))
+                if (string.IsNullOrEmpty(this.uTxtName.Text.Trim()))
                 {
                     ShowWarning("Please enter material name.");
                     this.uTxtName.Focus();
@@ -114,9 +114,9 @@ namespace Administration
                 this.uCmbCategory.Value = model.CategoryID==null ? 0 : model.CategoryID.Value;
                 this.uCmbUnit.Value = model.UnitID == null ? 0 : model.UnitID.Value;
                 // "#.00" drops a leading zero: 12 shows "12.00", 0.5 shows ".50", 0 shows ".00",
-                // and all of these still pass the decimal check.
-                this.uTxtReorderLevel.Text = model.ReOrderLevel.Value.ToString("#.00");
-                this.uTxtSafetyLevel.Text = model.SafetyLevel.Value.ToString("#.00");
+                // and all of these still pass the decimal check. A missing level shows empty.
+                this.uTxtReorderLevel.Text = model.ReOrderLevel != null ? model.ReOrderLevel.Value.ToString("#.00") : "";
+                this.uTxtSafetyLevel.Text = model.SafetyLevel != null ? model.SafetyLevel.Value.ToString("#.00") : "";
             }
         }
         private void uCmbMaterialType_ValueChanged(object sender, EventArgs e)

@@ -35,11 +35,12 @@ namespace Administration
                     return false;
                 }
                 decimal dec;
-                // Only checks that the text parses as a decimal in the current culture; the parsed
-                // value is discarded.
-                if (!decimal.TryParse(uTxtUnitPerCase.Text, out dec))
+                int unit;
+                // Only checks that the text parses as a whole number in the current culture, as the
+                // save converts it; the parsed value is discarded.
+                if (!int.TryParse(uTxtUnitPerCase.Text, out unit))
                 {
-                    ShowWarning("Unit/case should be decimal.");
+                    ShowWarning("Unit/case should be integer.");
                     uTxtUnitPerCase.Focus();
                     return false;
                 }
@@ -72,7 +73,7 @@ namespace Administration
             List<selradex_unit_master> units = UnitService.GetAllActive();
             // A placeholder with ID 0 sits at the top so the combo can start on "nothing
             // selected".
-            units.Insert(0, new selradex_unit_master() { ID = 0, Name = "-- Please Select --" });
+            units.Insert(0, new selradex_unit_master() { ID = 0, Name = "-- Please Select --", ShortName = "-- Please Select --" });
             uCmbUnit.DataSource = units;
             uCmbUnit.DisplayMember = "ShortName";
             uCmbUnit.ValueMember = "ID";

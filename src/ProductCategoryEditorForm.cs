@@ -21,7 +21,7 @@ namespace Administration
         {
             get
             {
-                if (string.IsNullOrEmpty(uTxtName.Text))
+                if (string.IsNullOrEmpty(uTxtName.Text.Trim()))
                 {
                     ShowWarning("Please enter product category.");
                     uTxtName.Focus();

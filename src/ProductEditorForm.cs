@@ -77,7 +77,7 @@ namespace Administration
             get
             {
                 // Checks run in screen order and stop at the first failure, focusing that control.
-                if ((long)this.uCmbCategory.SelectedItem.DataValue <= 0)
+                if (this.uCmbCategory.SelectedItem == null || (long)this.uCmbCategory.SelectedItem.DataValue <= 0)
                 {
                     ShowWarning("Please select product category.");
                     this.uCmbCategory.Focus();
@@ -146,6 +146,14 @@ namespace Administration
                 {
                     ShowWarning("Please select product option.");
                     this.uOptOption.Focus();
+                    return false;
+                }
+
+                // With no current financial year the combo starts without a selection.
+                if (this.uCmbFinancialYear.Value == null)
+                {
+                    ShowWarning("Please select financial year.");
+                    this.uCmbFinancialYear.Focus();
                     return false;
                 }
 

@@ -127,11 +127,11 @@ namespace Administration
 
         private void uBtnPreview_Click(object sender, EventArgs e)
         {
+            // A click while a previous run is still busy is ignored.
+            if (bgWorker.IsBusy) return;
             uaiLoader.Visible = true;
             uaiLoader.AnimationEnabled = true;
             uaiLoader.Start();
-            // BackgroundWorker throws if RunWorkerAsync is called while a previous run is still
-            // busy.
             bgWorker.RunWorkerAsync();
         }
 

@@ -96,6 +96,8 @@ namespace Administration
         }
         private void uBtnPreview_Click(object sender, EventArgs e)
         {
+            // A click while the previous report is still being prepared is ignored.
+            if (bgWorker.IsBusy) return;
             uaiLoader.Visible = true;
             uaiLoader.AnimationEnabled = true;
             uaiLoader.Start();

@@ -35,7 +35,7 @@ namespace Administration
                 selradex_role_master model = RoleService.GetById(Id.Value);
 
                 uTxtRoleName.Text = model.Role;
-                uTxtRoleName.Enabled = model.IsSystemDefined;
+                uTxtRoleName.Enabled = !model.IsSystemDefined;
                 uOptAccessType.Value = model.AccessType;
 
                 var accessPermission = model.selradex_role_menu_priviledge.ToList();

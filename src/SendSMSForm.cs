@@ -204,9 +204,8 @@ namespace Administration
             string active = ConfigurationService.GetValueByKey("SMS_SERVICE_ACTIVE");
             string smsServiceApiUrlFormat = ConfigurationService.GetValueByKey("SMS_SERVICE_API"); ;
 
-            // {0} gets the receivers and {1} the body as typed, which is why the form's note asks
-            // users not to type & or # in the message.
-            var url = string.Format(smsServiceApiUrlFormat, ReceiversMobileNos, SMSBody);
+            // {0} gets the receivers and {1} the body, escaped so that & or # in it stay text.
+            var url = string.Format(smsServiceApiUrlFormat, ReceiversMobileNos, Uri.EscapeDataString(SMSBody));
 
             // Send SMS
             bool status = SMSHelper.SendSMS(active, url);

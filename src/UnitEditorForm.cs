@@ -21,14 +21,14 @@ namespace Administration
         {
             get
             {
-                if (string.IsNullOrEmpty(uTxtName.Text))
+                if (string.IsNullOrEmpty(uTxtName.Text.Trim()))
                 {
                     ShowWarning("Please enter unit name.");
                     uTxtName.Focus();
                     return false;
                 }
 
-                if (string.IsNullOrEmpty(uTxtShortName.Text))
+                if (string.IsNullOrEmpty(uTxtShortName.Text.Trim()))
                 {
                     ShowWarning("Please enter unit short name.");
                     uTxtShortName.Focus();

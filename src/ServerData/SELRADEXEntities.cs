@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.Linq;
 using Microsoft.EntityFrameworkCore;
+using SELRADEX.Utils;
 
 namespace SELRADEX.ServerData
 {
@@ -243,7 +244,7 @@ namespace SELRADEX.ServerData
                 new selradex_configuration_master { ID = 5, Key = "WHATSAPP_SENDER_MOBILE", Value = "9876543210" },
                 new selradex_configuration_master { ID = 6, Key = "PRODUCT_FILEUPLOAD_URL", Value = "http://127.0.0.1:8085/upload" });
 
-            Seed(modelBuilder, new selradex_user_master { ID = 1, LoginID = "admin", Password = "admin", AccessType = 1, IsActive = true });
+            Seed(modelBuilder, new selradex_user_master { ID = 1, LoginID = "admin", Password = PasswordHash.Hash("admin"), AccessType = 1, IsActive = true });
 
             // EmployeeEditorForm reads the type and the three flags with .Value, so none is null.
             Seed(modelBuilder, new selradex_employee_master

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Microsoft.EntityFrameworkCore;
 using SELRADEX.ServerData;
+using SELRADEX.Utils;
 
 namespace SELRADEX.Services
 {
@@ -97,8 +98,8 @@ namespace SELRADEX.Services
         }
 
         /// <summary>
-        /// The active user with that login id (trimmed, ignoring case) and exactly that password,
-        /// whose employee is active; null otherwise.
+        /// The active user with that login id (trimmed, ignoring case) whose stored password hash
+        /// matches that password, and whose employee is active; null otherwise.
         /// </summary>
         public static selradex_user_master GetUserByLogin(string loginId, string password)
         {
@@ -113,12 +114,12 @@ namespace SELRADEX.Services
                 return db.selradex_employee_master
                     .Where(r => r.IsActive
                         && r.selradex_user_master.IsActive
-                        && r.selradex_user_master.LoginID.Trim().ToLower() == login
-                        && r.selradex_user_master.Password == password)
+                        && r.selradex_user_master.LoginID.Trim().ToLower() == login)
                     .Select(r => r.selradex_user_master)
                     .OrderBy(r => r.ID)
                     .AsNoTracking()
-                    .FirstOrDefault();
+                    .ToList()
+                    .FirstOrDefault(r => PasswordHash.Verify(password, r.Password));
             }
         }
 
@@ -284,10 +285,13 @@ namespace SELRADEX.Services
                 employee.selradex_user_master = new selradex_user_master { IsActive = true };
             }
 
-            // The editor loads the stored password into its box and saves the box, so it is kept
-            // exactly as typed.
+            // Only the hash is stored. The editor leaves its password box empty when it loads an
+            // employee, so an empty password keeps the stored one.
             employee.selradex_user_master.LoginID = (loginId ?? "").Trim();
-            employee.selradex_user_master.Password = password ?? "";
+            if (!string.IsNullOrEmpty(password))
+                employee.selradex_user_master.Password = PasswordHash.Hash(password);
+            else if (employee.selradex_user_master.Password == null)
+                employee.selradex_user_master.Password = "";
             employee.selradex_user_master.AccessType = accessType;
         }
 

@@ -185,7 +185,7 @@ namespace Administration.Tests
                     Ui.Find<UltraComboEditor>(form, "uCmbJunior").Value = team.Junior;
                     Control message = Ui.Find<Control>(form, "uTxtMessage");
 
-                    message.Text = "Stock arrived";
+                    message.Text = "Seeds & sprays arrived";
                     Ui.Click(form, "uBtnAdd");
                     Assert.Equal("", message.Text);
                     Configure(new Dictionary<string, string> { { "MESSAGE_SERVICE_TYPE", "WHATSAPP" } });
@@ -217,7 +217,7 @@ namespace Administration.Tests
                 }, Ui.Messages);
             });
 
-            Assert.Contains("SMS to: " + tenMobile + Environment.NewLine + "  SMS text: Stock arrived", log);
+            Assert.Contains("SMS to: " + tenMobile + Environment.NewLine + "  SMS text: Seeds & sprays arrived" + Environment.NewLine, log);
             Assert.Contains("WhatsApp from 9876543210 to " + tenMobile + ": Meeting on Monday", log);
             Assert.Equal(2, log.Split('\n').Count(l => l.Contains("answered 200")));
             Assert.Equal(2, log.Split('\n').Count(l => l.Contains("answered 400")));

@@ -191,6 +191,9 @@ namespace Administration.Tests
                     Fill(f, "uBtnSave", "uTxtDivision", "North");
                 });
                 Assert.Equal("North", InventoryService.GetById(inventory.ID).Division);
+                // Found rows show under their opened group.
+                Find(view, name);
+                Assert.True(ViewRow(view, inventory.ID).Visible);
                 FindAndDelete(view, name, inventory.ID, () => InventoryService.GetById(inventory.ID).IsActive);
             });
         }
@@ -308,23 +311,23 @@ namespace Administration.Tests
             {
                 MDIForm main = Ui.SignIn();
                 SaveAfterEach<StateViewForm>(main, "State Management", Nothing, Set("uTxtCode", "Q"));
-                SaveAfterEach<DistrictViewForm>(main, "District Management", Nothing, Pick("uCmbState", state.ID));
+                SaveAfterEach<DistrictViewForm>(main, "District Management", Nothing, Type("uCmbState", "Nowhere"), Pick("uCmbState", state.ID));
                 SaveAfterEach<LocationViewForm>(main, "Location Management", Nothing, Pick("uCmbState", state.ID), Pick("uCmbDistrict", district.ID));
                 SaveAfterEach<InventoryViewForm>(main, "Inventory Management", Nothing, Set("uTxtName", Unique("Depot")), Pick("uCmbType", 2));
                 SaveAfterEach<VendorViewForm>(main, "Vendor Management", Nothing);
                 SaveAfterEach<UnitViewForm>(main, "Unit Management", Nothing, Set("uTxtName", Unique("Unit")));
                 SaveAfterEach<PackingSizeViewForm>(main, "Packing Size Management", Nothing, Set("uTxtName", Unique("Pack")),
-                    Set("uTxtUnitPerCase", "x"), Set("uTxtUnitPerCase", "12"), Set("uTxtQuantityPerCase", "x"), Set("uTxtQuantityPerCase", "2.5"));
+                    Set("uTxtUnitPerCase", "x"), Set("uTxtUnitPerCase", "1.5"), Set("uTxtUnitPerCase", "12"), Set("uTxtQuantityPerCase", "x"), Set("uTxtQuantityPerCase", "2.5"));
                 SaveAfterEach<ProductCategoryViewForm>(main, "Product Category", Nothing);
                 Assert.Equal(new[]
                 {
                     "Please enter state code.", "Please enter state name.",
-                    "Please select state", "Please enter district name.",
+                    "Please select state", "Please select state", "Please enter district name.",
                     "Please select state", "Please select district", "Please enter location name.",
                     "Please enter inventory name.", "Please select inventory type.", "Please select state",
                     "Please enter vendor name.",
                     "Please enter unit name.", "Please enter unit short name.",
-                    "Please enter packing-size.", "Please enter unit/case.", "Unit/case should be decimal.",
+                    "Please enter packing-size.", "Please enter unit/case.", "Unit/case should be integer.", "Unit/case should be integer.",
                     "Please enter quantity/case.", "Quantity/case should be decimal.", "Please select unit",
                     "Please enter product category.",
                 }, Ui.Messages);
@@ -394,6 +397,12 @@ namespace Administration.Tests
         private static Action<Form> Pick(string combo, object value)
         {
             return f => Ui.Find<UltraComboEditor>(f, combo).Value = value;
+        }
+
+        /// <summary>Types into the box of a combo that takes typing, as a user does.</summary>
+        private static Action<Form> Type(string combo, string text)
+        {
+            return f => Ui.Find<UltraComboEditor>(f, combo).Controls.OfType<ComboBox>().Single().Text = text;
         }
 
         private static Action<Form> All(params Action<Form>[] steps)

@@ -160,6 +160,15 @@ namespace Administration.Tests
             selradex_unit_master unit = UnitService.Save(Unique("Kilogram"), Unique("Kg"));
             string taken = Unique("Citric");
             Assert.NotNull(MaterialService.Save(taken, category.ID, unit.ID, 1, 1));
+            // A material stored without its levels.
+            selradex_material_master unlevelled = MaterialService.Save(Unique("Oxalic"), category.ID, unit.ID, 1, 1);
+            using (SELRADEXEntities db = new SELRADEXEntities())
+            {
+                selradex_material_master row = db.selradex_material_master.Single(m => m.ID == unlevelled.ID);
+                row.ReOrderLevel = row.SafetyLevel = null;
+                db.SaveChanges();
+            }
+            string levels = null;
             Ui.Run(() =>
             {
                 MDIForm main = Ui.SignIn();
@@ -182,9 +191,18 @@ namespace Administration.Tests
                     Ui.Click(f, "uBtnClose");
                 });
                 Ui.Click(view, "uBtnAdd");
+                Select(view, Row(view, "Name", unlevelled.Name));
+                Ui.OnDialog<MaterialEditorForm>(f =>
+                {
+                    levels = Ui.Find<Control>(f, "uTxtReorderLevel").Text + "|" + Ui.Find<Control>(f, "uTxtSafetyLevel").Text;
+                    Ui.Click(f, "uBtnSave");
+                    Ui.Click(f, "uBtnClose");
+                });
+                Ui.Click(view, "uBtnEdit");
                 Assert.Equal(new[] { "Please select material category.", "Please select unit.", "Re-order level should be decimal.",
-                    "Please enter safety level.", "Information already exists." }, Ui.Messages);
+                    "Please enter safety level.", "Information already exists.", "Please enter re-order level." }, Ui.Messages);
             });
+            Assert.Equal("|", levels);
         }
 
         [Fact]
@@ -419,12 +437,22 @@ namespace Administration.Tests
             selradex_product_category_master category = ProductCategoryService.Save(Unique("Thinners"));
             selradex_product_master product = ProductService.Save(category.ID, Unique("Thinner 1L"), 3, 0, "", "", (int)ProductType.TradingProduct, "", 0, null);
             selradex_test_master test = TestService.Save(Unique("Seal"), false, false, true);
-            string parameter = Unique("Cap seal");
+            string parameter = Unique("Cap seal"), unanswered = Unique("Cap colour");
             object[] loaded = null;
             Ui.Run(() =>
             {
                 MDIForm main = Ui.SignIn();
                 ConfigurePackingTestViewForm view = Ui.Open<ConfigurePackingTestViewForm>(main, "Configure Packing Test");
+                // A yes/no question saved before an accepted result is picked.
+                Ui.OnDialog<ConfigurePackingTestEditorForm>(f =>
+                {
+                    Ui.Find<UltraComboEditor>(f, "uCmbProduct").Value = product.ID;
+                    Ui.Find<UltraComboEditor>(f, "uCmbTest").Value = test.ID;
+                    Ui.Find<Control>(f, "uTxtParameter").Text = unanswered;
+                    Ui.Find<UltraComboEditor>(f, "uCmbComparisonType").Value = (int)ComparisonType.Boolean;
+                    Ui.Save(f);
+                });
+                Ui.Click(view, "uBtnAdd");
                 Ui.OnDialog<ConfigurePackingTestEditorForm>(f =>
                 {
                     Ui.Find<UltraComboEditor>(f, "uCmbProductCategory").Value = category.ID;
@@ -456,8 +484,9 @@ namespace Administration.Tests
                 Select(view, Row(view, "Parameter", parameter));
                 Ui.Click(view, "uBtnDelete");
                 Assert.Equal(Color.Red, Row(view, "Parameter", parameter).CellAppearance.BackColor);
-                Assert.Equal(new[] { Saved, Saved, Deleted }, Ui.Messages);
+                Assert.Equal(new[] { Saved, Saved, Saved, Deleted }, Ui.Messages);
             });
+            Assert.Equal("", ConfigurePackingTestService.GetAll().Single(t => t.Parameter == unanswered).AcceptableResult);
             Assert.Equal(new object[] { category.ID, product.ID, test.ID, (int)ComparisonType.Boolean, "Is the seal intact?", "Yes", true }, loaded);
             selradex_configure_packing_test saved = ConfigurePackingTestService.GetAll().Single(t => t.Parameter == parameter);
             Assert.Equal(new object[] { "No", false }, new object[] { saved.AcceptableResult, saved.IsActive });

@@ -88,7 +88,7 @@ namespace Administration.Tests
                     loaded["access"] = Ui.Find<UltraOptionSet>(editor, "uOptAccessType").Value;
                     UltraGridRow state = RowWith(Ui.Find<UltraGrid>(editor, "ugAdministration"), "Name", "State Management");
                     loaded["rights"] = string.Join(",", new[] { "IsView", "IsAdd", "IsEdit", "IsDelete", "IsPrint" }.Select(k => state.Cells[k].Value));
-                    Ui.Click(editor, "uBtnClose");
+                    Ui.Click(editor, "uBtnSave");
                 });
                 Ui.Click(employees, "uBtnEdit");
                 Assert.Equal(2, loaded["type"]);
@@ -98,7 +98,9 @@ namespace Administration.Tests
                 Assert.Equal(true, loaded["approve"]);
                 Assert.Equal(true, loaded["inventory"]);
                 Assert.Equal("senior" + tag, loaded["login"]);
-                Assert.Equal("pw" + tag, loaded["password"]);
+                // The password is stored hashed and not shown; a save with the box left empty keeps it.
+                Assert.Equal("", loaded["password"]);
+                Assert.NotEqual("pw" + tag, EmployeeService.GetById(saved.ID).selradex_user_master.Password);
                 Assert.Equal(2, loaded["access"]);
                 Assert.Equal("True,True,True,False,True", loaded["rights"]);
 
@@ -115,7 +117,7 @@ namespace Administration.Tests
                 Assert.False(Ui.Find<Control>(noRights, "uBtnEdit").Enabled);
                 Assert.False(Ui.Find<Control>(noRights, "uBtnDelete").Enabled);
                 Assert.False(Ui.Find<Control>(noRights, "uBtnPreview").Enabled);
-                Assert.Equal(new[] { "Information saved successfully." }, Ui.Messages);
+                Assert.Equal(new[] { "Information saved successfully.", "Information saved successfully." }, Ui.Messages);
             });
         }
 
@@ -312,10 +314,12 @@ namespace Administration.Tests
                 // Edit loads the rights back; Add taken away and Edit given are saved in their place.
                 string name = null, loadedRights = null;
                 object access = null;
+                bool renamable = false;
                 SelectRow(list, DataRows(list).Single());
                 Ui.OnDialog<RoleEditorForm>(editor =>
                 {
                     name = Ui.Find<Control>(editor, "uTxtRoleName").Text;
+                    renamable = Ui.Find<Control>(editor, "uTxtRoleName").Enabled;
                     access = Ui.Find<UltraOptionSet>(editor, "uOptAccessType").Value;
                     UltraGrid rights = Ui.Find<UltraGrid>(editor, "ugAccessPermission");
                     UltraGridRow customers = RowWith(rights, "Name", "Customer Management");
@@ -326,6 +330,8 @@ namespace Administration.Tests
                 });
                 Ui.Click(roles, "uBtnEdit");
                 Assert.Equal("Role " + tag, name);
+                // A role of the user's own, not a system-defined one, may be renamed.
+                Assert.True(renamable);
                 Assert.Equal(2, access);
                 Assert.Equal("True,True,False,False,False", loadedRights);
                 right = RoleService.GetById(saved.ID).selradex_role_menu_priviledge.Single(r => r.MenuID == customerMenu);
@@ -423,12 +429,20 @@ namespace Administration.Tests
             {
                 string tag = Tag();
                 Place place = NewPlace(tag);
+                // Allowed to hold, with no reason stored.
                 selradex_customer_master customer = CustomerService.Save("Holder " + tag, "9700000002", "", place.Inventory, place.Location,
-                    place.Junior, null, false, null, "", new Dictionary<string, string>());
+                    place.Junior, null, true, null, "", new Dictionary<string, string>());
                 CustomerViewForm customers = Ui.Open<CustomerViewForm>(Ui.SignIn(), "Customer Management");
                 UltraGrid list = Ui.Find<UltraGrid>(customers, "ugResult");
 
                 List<string> stored = new List<string>(), loaded = new List<string>();
+                SelectRow(list, RowWith(list, "ID", customer.ID));
+                Ui.OnDialog<CustomerEditorForm>(editor =>
+                {
+                    loaded.Add(Ui.Find<UltraCheckEditor>(editor, "uChkCanHold").Checked + "|" + Ui.Find<UltraOptionSet>(editor, "uOptReason").Value);
+                    Ui.Click(editor, "uBtnClose");
+                });
+                Ui.Click(customers, "uBtnEdit");
                 foreach (string[] reason in new[] { new[] { "Outstanding", "" }, new[] { "Papers Not Clear", "" }, new[] { "Others", "no GST papers" }, new[] { "Others", "due: 15 days" } })
                 {
                     SelectRow(list, RowWith(list, "ID", customer.ID));
@@ -454,7 +468,7 @@ namespace Administration.Tests
 
                 Assert.Equal(new[] { "Outstanding", "Papers Not Clear", "Others: no GST papers", "Others: due: 15 days" }, stored);
                 Assert.Equal(1L, CustomerService.GetById(customer.ID).ModifiedBy);
-                Assert.Equal(new[] { "Outstanding||False", "Papers Not Clear||False", "Others|no GST papers|True", "Others|due: 15 days|True" }, loaded);
+                Assert.Equal(new[] { "True|", "Outstanding||False", "Papers Not Clear||False", "Others|no GST papers|True", "Others|due: 15 days|True" }, loaded);
                 Assert.Equal(Enumerable.Repeat("Information saved successfully.", 4), Ui.Messages);
             });
         }

@@ -133,7 +133,7 @@ namespace Administration.Tests
         }
 
         [Fact]
-        public void Only_product_type_3_may_be_saved_without_a_packing_size()
+        public void Only_product_type_3_may_be_saved_without_a_packing_size_and_a_listed_category_and_a_year_are_wanted()
         {
             string name = Unique("Leaflet");
             long category = ProductCategoryService.Save(Unique("Promotion")).ID;
@@ -143,17 +143,24 @@ namespace Administration.Tests
                 ProductViewForm view = Ui.Open<ProductViewForm>(Ui.SignIn(), "Product Management");
                 Ui.OnDialog<ProductEditorForm>(editor =>
                 {
+                    Ui.Find<UltraComboEditor>(editor, "uCmbCategory").Controls.OfType<ComboBox>().Single().Text = "No such category";
+                    Ui.Click(editor, "uBtnSave");
                     Fill(editor, category, name, Year(1951), 1);
                     Ui.Click(editor, "uBtnSave");
-                    stayed = editor.Visible;
                     Ui.Find<UltraOptionSet>(editor, "uOptProductType").Value = 3;
+                    // No year picked, as when there is no current financial year.
+                    Ui.Find<UltraComboEditor>(editor, "uCmbFinancialYear").Value = null;
+                    Ui.Click(editor, "uBtnSave");
+                    stayed = editor.Visible;
+                    Ui.Find<UltraComboEditor>(editor, "uCmbFinancialYear").Value = Year(1951);
                     Ui.Click(editor, "uBtnSave");
                 });
                 Ui.Click(view, "uBtnAdd");
             });
 
             Assert.True(stayed);
-            Assert.Equal(new[] { "Please select at least one packing-size.", "Information saved successfully." }, Ui.Messages);
+            Assert.Equal(new[] { "Please select product category.", "Please select at least one packing-size.", "Please select financial year.",
+                "Information saved successfully." }, Ui.Messages);
             selradex_product_master product = ProductService.GetById(ProductService.GetAll().Single(p => p.Name == name).ID);
             Assert.Equal(3, product.ProductType);
             Assert.Empty(product.selradex_product_packingsize);

@@ -51,6 +51,33 @@ namespace Administration.Tests
             });
         }
 
+        [Theory]
+        [InlineData("Employee Management")]
+        [InlineData("Customer Management")]
+        [InlineData("Retailer Management")]
+        [InlineData("Product Management")]
+        public void A_second_Print_while_the_report_is_being_prepared_is_ignored(string caption)
+        {
+            Ui.Run(() =>
+            {
+                Form view = Ui.Open<Form>(Ui.SignIn(), caption);
+                int previews = 0;
+                Ui.OnDialog<Form>(preview =>
+                {
+                    previews++;
+                    preview.Close();
+                });
+                Ui.Click(view, "uBtnPreview");
+                Ui.Click(view, "uBtnPreview");
+                Stopwatch wait = Stopwatch.StartNew();
+                while (wait.Elapsed < TimeSpan.FromSeconds(previews == 0 ? 30 : 2))
+                    Application.DoEvents();
+
+                Assert.Equal(1, previews);
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
         [Fact]
         public void The_preview_refuses_a_data_source_or_a_parameter_that_the_report_does_not_declare()
         {
