@@ -39,16 +39,17 @@ namespace Administration
         {
             // Same query as BindGridView plus a case-insensitive name-prefix filter; an empty
             // search box matches every name. A type with no enum name is grouped under "Others".
-            List<EmployeeRow<string, long, string, string, bool>> list = EmployeeService.GetAll()
+            var list = EmployeeService.GetAll()
                 .OrderBy(o => o.EmployeeTypeID).ThenBy(o => o.Name)
                 .Where(r => r.Name.StartsWith(this.uTxtSearch.Text, StringComparison.OrdinalIgnoreCase))
-                .Select(r => new EmployeeRow<string, long, string, string, bool>(
-                    Enumerator<EmployeeType>.Name(r.EmployeeTypeID) == "" ? "Others" : Enumerator<EmployeeType>.Name(r.EmployeeTypeID),
+                .Select(r => new
+                {
+                    Role = Enumerator<EmployeeType>.Name(r.EmployeeTypeID) == "" ? "Others" : Enumerator<EmployeeType>.Name(r.EmployeeTypeID),
                     r.ID,
                     r.Name,
                     r.MobileNo,
                     r.IsActive
-                    ))
+                })
                 .ToList();
 
             this.ugResult.DataSource = list;
@@ -149,15 +150,16 @@ namespace Administration
         #region Methods
         public void BindGridView()
         {
-            List<EmployeeRow<string, long, string, string, bool>> list = EmployeeService.GetAll()
+            var list = EmployeeService.GetAll()
                 .OrderBy(o => o.EmployeeTypeID).ThenBy(o => o.Name)
-                .Select(r => new EmployeeRow<string, long, string, string, bool>(
-                    Enumerator<EmployeeType>.Name(r.EmployeeTypeID) == "" ? "Others" : Enumerator<EmployeeType>.Name(r.EmployeeTypeID),
+                .Select(r => new
+                {
+                    Role = Enumerator<EmployeeType>.Name(r.EmployeeTypeID) == "" ? "Others" : Enumerator<EmployeeType>.Name(r.EmployeeTypeID),
                     r.ID,
                     r.Name,
                     r.MobileNo,
                     r.IsActive
-                    ))
+                })
                 .ToList();
 
             this.ugResult.DataSource = list;
@@ -171,13 +173,13 @@ namespace Administration
             // The name "dsR1" has to match the dataset name inside the .rdlc report.
             ReportDataSource repDataSource1 = new ReportDataSource("dsR1", ds);
 
-            IList<ReportParameter> rptPrams = new List<ReportParameter>();
+            IList<ReportParameter> rptParams = new List<ReportParameter>();
             // The date is taken when the data is built, not when the preview opens.
-            rptPrams.Add(new ReportParameter("rptParam", String.Format("Date: {0}", DateTime.Now.ToString("dd/MM/yyyy"))));
+            rptParams.Add(new ReportParameter("rptParam", String.Format("Date: {0}", DateTime.Now.ToString("dd/MM/yyyy"))));
 
             BaseForm.LocalReportSourceAndParams reportSourceAndParams = new BaseForm.LocalReportSourceAndParams();
             reportSourceAndParams.ReportDataSources = new ReportDataSource[] { repDataSource1 };
-            reportSourceAndParams.ReportParameters = rptPrams;
+            reportSourceAndParams.ReportParameters = rptParams;
 
             return reportSourceAndParams;
         } 
