@@ -39,7 +39,7 @@ namespace Administration
             uCmbInventory.DataBind();
             uCmbInventory.Value = 0;
 
-            var juniorExecutives = SELRADEX.Services.EmployeeService.GetAllActiveByEmployeeTypeId(3);
+            var juniorExecutives = SELRADEX.Services.EmployeeService.GetAllActiveByEmployeeTypeId((int)SELRADEX.Utils.EmployeeType.JuniorSalesExecutive);
             juniorExecutives.Insert(0, new SELRADEX.ServerData.Executive { ID = 0, Name = "-- Please Select --" });
             uCmbJuniorExecutive.DataSource = juniorExecutives;
             uCmbJuniorExecutive.DisplayMember = "Name";
@@ -150,11 +150,11 @@ namespace Administration
                     // first part is not "Others" selects no option.
                     if (OnHoldReason.IndexOf(": ") > -1)
                     {
-                        var x = OnHoldReason.Split(":".ToCharArray(), 2);
-                        if ("Others".Equals(x[0]))
+                        var parts = OnHoldReason.Split(":".ToCharArray(), 2);
+                        if ("Others".Equals(parts[0]))
                         {
-                            uOptReason.Value = x[0];
-                            uTxtReason.Text = x[1].Trim();
+                            uOptReason.Value = parts[0];
+                            uTxtReason.Text = parts[1].Trim();
                             uTxtReason.Enabled = true;
                         }
                     }
@@ -201,14 +201,14 @@ namespace Administration
             uCmbState.Value = 0;
             if ((Int64)uCmbJuniorExecutive.Value > 0)
             {
-                var r = SELRADEX.Services.EmployeeService.GetById((Int64) uCmbJuniorExecutive.Value);
-                if (r == null) return;
+                var executive = SELRADEX.Services.EmployeeService.GetById((Int64) uCmbJuniorExecutive.Value);
+                if (executive == null) return;
 
-                var i = r.selradex_employee_inventory.Select(ei => ei.selradex_inventory_master).FirstOrDefault();
-                if (i != null)
+                var inventory = executive.selradex_employee_inventory.Select(ei => ei.selradex_inventory_master).FirstOrDefault();
+                if (inventory != null)
                 {
-                    uCmbInventory.Value = i.ID;
-                    uCmbState.Value = i.StateID.HasValue ? i.StateID.Value : 0;                    
+                    uCmbInventory.Value = inventory.ID;
+                    uCmbState.Value = inventory.StateID.HasValue ? inventory.StateID.Value : 0;                    
                 }
             }
         }
@@ -262,11 +262,11 @@ namespace Administration
             {
                 if (OnHoldReason.IndexOf(": ") > -1)
                 {
-                    var x = OnHoldReason.Split(":".ToCharArray(), 2);
-                    if ("Others".Equals(x[0]))
+                    var parts = OnHoldReason.Split(":".ToCharArray(), 2);
+                    if ("Others".Equals(parts[0]))
                     {
-                        uOptReason.Value = x[0];
-                        uTxtReason.Text = x[1].Trim();
+                        uOptReason.Value = parts[0];
+                        uTxtReason.Text = parts[1].Trim();
                     }
                 }
                 else
@@ -292,10 +292,10 @@ namespace Administration
                 uTxtReason.Enabled = true;
                 if (OnHoldReason.IndexOf(": ") > -1)
                 {
-                    var x = OnHoldReason.Split(":".ToCharArray(), 2);
-                    if ("Others".Equals(x[0]))
+                    var parts = OnHoldReason.Split(":".ToCharArray(), 2);
+                    if ("Others".Equals(parts[0]))
                     {
-                        uTxtReason.Text = x[1].Trim();
+                        uTxtReason.Text = parts[1].Trim();
                     }
                 }
                 else
@@ -317,11 +317,10 @@ namespace Administration
         {
             if (Id.HasValue)
             {
-                var r = SELRADEX.Services.CustomerService.ResetLocation(Id.Value);
-                if (r != null)
+                var customer = SELRADEX.Services.CustomerService.ResetLocation(Id.Value);
+                if (customer != null)
                 {
-                    var message = "Location reset successfully.";
-                    ShowInformation(message);
+                    ShowInformation("Location reset successfully.");
 
                     // Opener, when set, must be a CustomerViewForm or the cast throws.
                     if (Opener != null) ((CustomerViewForm)Opener).BindGridView();
@@ -329,8 +328,7 @@ namespace Administration
                 }
                 else
                 {
-                    var message = "Location does not reset due to error.";
-                    ShowError(message);
+                    ShowError("Location does not reset due to error.");
                 }
             }
         }
@@ -339,31 +337,31 @@ namespace Administration
         {
             if (!IsValid) return;
 
-            SELRADEX.ServerData.selradex_customer_master r = null;
+            SELRADEX.ServerData.selradex_customer_master customer = null;
             var message = "Information does not save due to error.";
 
             // Ledger names are rebuilt here from the current name and each checked item's key, not
             // read from Tag. With name "Sample" and key "P" the value is "Sample-P". Entries are
             // keyed by item text, so two checked items with the same text make ToDictionary throw.
-            var ledgers = uLvLedgers.CheckedItems.Select(i => new KeyValuePair<string, string> (i.Text, Convert.ToString(uTxtName.Text + "-" + i.Key)))
+            var ledgers = uLvLedgers.CheckedItems.Select(i => new KeyValuePair<string, string> (i.Text, uTxtName.Text + "-" + i.Key))
                                                                 .ToDictionary(kv => kv.Key,kv => kv.Value);
             if (Id.HasValue)
             {
-                r = SELRADEX.Services.CustomerService.SaveOrUpdate(Id.Value, uTxtName.Text, uTxtMobileNo.Text, uTxtAddress.Text,
+                customer = SELRADEX.Services.CustomerService.SaveOrUpdate(Id.Value, uTxtName.Text, uTxtMobileNo.Text, uTxtAddress.Text,
                                                                 (Int64)uCmbInventory.Value, (Int64)uCmbLocation.Value, (Int64)uCmbJuniorExecutive.Value,
                                                                 uChkCanHold.Checked, (String)uOptReason.Value, uTxtReason.Text, ledgers, UserID);
                 message = "Information saved successfully.";
             }
             else
             {
-                r = SELRADEX.Services.CustomerService.Save(uTxtName.Text, uTxtMobileNo.Text, uTxtAddress.Text,
+                customer = SELRADEX.Services.CustomerService.Save(uTxtName.Text, uTxtMobileNo.Text, uTxtAddress.Text,
                                                                  (Int64) uCmbInventory.Value, (Int64)uCmbLocation.Value, 
                                                                  (Int64)uCmbJuniorExecutive.Value, null, uChkCanHold.Checked, 
                                                                  (String)uOptReason.Value, uTxtReason.Text,ledgers);
                 message = String.Format("Information saved successfully.");
             }
 
-            if (r != null)
+            if (customer != null)
             {
                 ShowInformation(message);
 

@@ -81,9 +81,9 @@ namespace Administration
                 return;
             }
             // Only the first selected row is edited. The cast requires ID to be a long.
-            var selectedDTId = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;
-            var lForm = new DayStartEndEditorForm() { Id = selectedDTId };
-            OpenForm(lForm, this);
+            var id = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;
+            var form = new DayStartEndEditorForm() { Id = id };
+            OpenForm(form, this);
             // Reloads all records, which clears any name filter applied by Find.
             BindGridView();
         }

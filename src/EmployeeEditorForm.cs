@@ -7,6 +7,7 @@ using Infragistics.Win.UltraWinGrid;
 using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using SELRADEX.ServerData;
 using SELRADEX.Services;
+using SELRADEX.Utils;
 
 namespace Administration
 {
@@ -78,7 +79,7 @@ namespace Administration
                     return false;
                 }
 
-                if (((int)uCmbEmployeeType.Value == 2 || (int)uCmbEmployeeType.Value == 3 || (int)uCmbEmployeeType.Value == 4) && !((long)uCmbReportingTo.Value > 0))
+                if (((int)uCmbEmployeeType.Value == (int)EmployeeType.SeniorSalesExecutive || (int)uCmbEmployeeType.Value == (int)EmployeeType.JuniorSalesExecutive || (int)uCmbEmployeeType.Value == (int)EmployeeType.SalesRepresentative) && !((long)uCmbReportingTo.Value > 0))
                 {
                     ShowWarning("Please select reporting manager.");
                     uCmbReportingTo.Focus();
@@ -171,28 +172,28 @@ namespace Administration
             var datasource = new List<Executive>();
             switch ((int)uCmbEmployeeType.Value)
             {
-                case 4:
-                    datasource = EmployeeService.GetAllActiveByEmployeeTypeId(3);
+                case (int)EmployeeType.SalesRepresentative:
+                    datasource = EmployeeService.GetAllActiveByEmployeeTypeId((int)EmployeeType.JuniorSalesExecutive);
                     uCmbReportingTo.SelectedIndex = 0;
                     uCmbReportingTo.Enabled = true;
                     uChkSelfAccount.Enabled = false;
                     break;
 
-                case 3:
-                    datasource = EmployeeService.GetAllActiveByEmployeeTypeId(2);
+                case (int)EmployeeType.JuniorSalesExecutive:
+                    datasource = EmployeeService.GetAllActiveByEmployeeTypeId((int)EmployeeType.SeniorSalesExecutive);
                     uCmbReportingTo.SelectedIndex = 0;
                     uCmbReportingTo.Enabled = true;
                     uChkSelfAccount.Enabled = true;
                     break;
 
-                case 2:
-                    datasource = EmployeeService.GetAllActiveByEmployeeTypeId(1);
+                case (int)EmployeeType.SeniorSalesExecutive:
+                    datasource = EmployeeService.GetAllActiveByEmployeeTypeId((int)EmployeeType.GroupIncharge);
                     uCmbReportingTo.SelectedIndex = 0;
                     uCmbReportingTo.Enabled = true;
                     uChkSelfAccount.Enabled = true;
                     break;
 
-                case 1:
+                case (int)EmployeeType.GroupIncharge:
                     uCmbReportingTo.SelectedIndex = 0;
                     uCmbReportingTo.Enabled = false;
                     uChkSelfAccount.Enabled = true;

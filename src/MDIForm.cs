@@ -12,8 +12,7 @@ namespace Administration
         {
             // The style library is loaded before InitializeComponent, so it is already in place
             // when the designer-created controls are built.
-            System.IO.Stream str = SELRADEX.Utils.StyleLibrary.AdministrationIsl;
-            Infragistics.Win.AppStyling.StyleManager.Load(str);
+            Infragistics.Win.AppStyling.StyleManager.Load(SELRADEX.Utils.StyleLibrary.AdministrationIsl);
             // This has to run before any control in this process creates its window. Otherwise the
             // controls keep the unstyled look.
             Application.EnableVisualStyles();
@@ -159,8 +158,7 @@ namespace Administration
                 // Any caption without a case here shows the not-implemented message instead of
                 // opening a form.
                 default:
-                    NotImplementedException NotImpl = new NotImplementedException();
-                    MessageBox.Show(NotImpl.Message, Application.ProductName);
+                    MessageBox.Show(new NotImplementedException().Message, Application.ProductName);
                     return;
             }
         }
@@ -277,8 +275,7 @@ namespace Administration
                 // Menu items with no matching case, including any newly added caption, end here
                 // and open nothing.
                 default:
-                    NotImplementedException NotImpl = new NotImplementedException();
-                    MessageBox.Show(NotImpl.Message, Application.ProductName);
+                    MessageBox.Show(new NotImplementedException().Message, Application.ProductName);
                     return;
             }
         }

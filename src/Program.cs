@@ -19,11 +19,9 @@ namespace Administration
         [STAThread]
         public static void Main()
         {
-            Stream objStream = StyleLibrary.AdministrationIsl;
-
             // The style library is loaded before the first form is created, so that form gets the
             // styles.
-            StyleManager.Load(objStream);
+            StyleManager.Load(StyleLibrary.AdministrationIsl);
 
             Application.EnableVisualStyles();
             // This must run before any window is created.

@@ -27,7 +27,7 @@ namespace Administration {
       uCmbCustomer.DataBind();
       uCmbCustomer.Value = 0;
 
-      List<Executive> juniors = EmployeeService.GetAllActiveByEmployeeTypeId(3); //Junior Executive
+      List<Executive> juniors = EmployeeService.GetAllActiveByEmployeeTypeId((int)EmployeeType.JuniorSalesExecutive);
       // Same ID 0 placeholder as the customer list, rejected by the <= 0 check in IsValid.
       juniors.Insert(0, new Executive { ID = 0, Name = "-- Please Select --" });
       uCmbJuniorExecutive.DataSource = juniors;
@@ -112,20 +112,20 @@ namespace Administration {
       // An Id means edit mode; reset location needs an existing record, so its button shows only
       // then.
       if (Id.HasValue) {
-        selradex_retailer_master obj = RetailerService.GetById(Id.Value);
-        uTxtName.Text = obj.Name;
-        uTxtMobileNo.Text = obj.MobileNo;
-        uTxtWhatsAppNo.Text = obj.WhatsAppNo;
-        uCmbCustomer.Value = obj.CustomerID.Value;
+        selradex_retailer_master retailer = RetailerService.GetById(Id.Value);
+        uTxtName.Text = retailer.Name;
+        uTxtMobileNo.Text = retailer.MobileNo;
+        uTxtWhatsAppNo.Text = retailer.WhatsAppNo;
+        uCmbCustomer.Value = retailer.CustomerID.Value;
         // A record with no employee falls back to the placeholder, so saving asks for a junior
         // executive again.
-        uCmbJuniorExecutive.Value = (obj.EmployeeID.HasValue ? obj.EmployeeID.Value : 0);
-        uTxtShopName.Text = obj.ShopName;
-        uTxtShopLocation.Text = obj.ShopLocation;
-        uTxtMarketName.Text = obj.MarketName;
-        uTxtBlockName.Text = obj.BlockName;
-        uTxtDistrictName.Text = obj.DistrictName;
-        uTxtPIN.Text = obj.Pincode;
+        uCmbJuniorExecutive.Value = (retailer.EmployeeID.HasValue ? retailer.EmployeeID.Value : 0);
+        uTxtShopName.Text = retailer.ShopName;
+        uTxtShopLocation.Text = retailer.ShopLocation;
+        uTxtMarketName.Text = retailer.MarketName;
+        uTxtBlockName.Text = retailer.BlockName;
+        uTxtDistrictName.Text = retailer.DistrictName;
+        uTxtPIN.Text = retailer.Pincode;
 
         uBtnReset.Visible = true;
       } else {
@@ -135,18 +135,16 @@ namespace Administration {
 
     private void uBtnReset_Click(object sender, EventArgs e) {
       if (Id.HasValue) {
-        selradex_retailer_master obj = RetailerService.ResetLocation(Id.Value);
-        if (obj != null) {
-          String successMessage = "Location reset successfully.";
-          ShowInformation(successMessage);
+        selradex_retailer_master retailer = RetailerService.ResetLocation(Id.Value);
+        if (retailer != null) {
+          ShowInformation("Location reset successfully.");
 
           // Refresh the opener's grid before closing so the list shows the change.
           if (Opener != null) ((RetailerViewForm)Opener).BindGridView();
 
           Close();
         } else {
-          String failureMessage = "Location does not reset due to error.";
-          ShowError(failureMessage);
+          ShowError("Location does not reset due to error.");
         }
       }
     }
@@ -155,24 +153,24 @@ namespace Administration {
       // Nothing reaches the service unless every check passes.
       if (!IsValid) return;
 
-      selradex_retailer_master obj = null;
+      selradex_retailer_master retailer = null;
       String message = "Information does not save due to error.";
 
       // Existing Id updates that record; otherwise a new one is created.
       if (Id.HasValue) {
-        obj = RetailerService.SaveOrUpdate(Id.Value, uTxtName.Text, uTxtMobileNo.Text, uTxtWhatsAppNo.Text,
+        retailer = RetailerService.SaveOrUpdate(Id.Value, uTxtName.Text, uTxtMobileNo.Text, uTxtWhatsAppNo.Text,
           uTxtShopName.Text, uTxtShopLocation.Text, uTxtMarketName.Text, uTxtBlockName.Text, uTxtDistrictName.Text, 
           uTxtPIN.Text, (Int64)uCmbJuniorExecutive.Value, (Int64)uCmbCustomer.Value);
         message = "Information saved successfully.";
       } else {
-        obj = RetailerService.Save(uTxtName.Text, uTxtMobileNo.Text, uTxtWhatsAppNo.Text,
+        retailer = RetailerService.Save(uTxtName.Text, uTxtMobileNo.Text, uTxtWhatsAppNo.Text,
           uTxtShopName.Text, uTxtShopLocation.Text, uTxtMarketName.Text, uTxtBlockName.Text, uTxtDistrictName.Text, 
           uTxtPIN.Text, (Int64)uCmbJuniorExecutive.Value, (Int64)uCmbCustomer.Value);
         message = string.Format("Information saved successfully.");
       }
 
       // A null result counts as failure and the form stays open with its input intact.
-      if (obj != null) {
+      if (retailer != null) {
         ShowInformation(message);
 
         if (Opener != null) ((RetailerViewForm)Opener).BindGridView();

@@ -59,8 +59,8 @@ namespace Administration
         }
         private void uBtnAdd_Click(object sender, EventArgs e)
         {
-            var f = new RetailerEditorForm();
-            OpenForm(f, this);
+            var form = new RetailerEditorForm();
+            OpenForm(form, this);
         }
 
         private void uBtnEdit_Click(object sender, EventArgs e)
@@ -73,9 +73,9 @@ namespace Administration
             // The hidden ID column holds the key and must be a long. Only the first selected row
             // is used.
             long id = (long)(ugResult.Selected.Rows[0].Cells["ID"].Value);
-            var f = new RetailerEditorForm();
-            f.Id = id;
-            OpenForm(f, this);
+            var form = new RetailerEditorForm();
+            form.Id = id;
+            OpenForm(form, this);
         }
 
         private void uBtnDelete_Click(object sender, EventArgs e)
@@ -86,9 +86,9 @@ namespace Administration
                 return;
             }
             long id = (long)(ugResult.Selected.Rows[0].Cells["ID"].Value);
-            var data = RetailerService.Delete(id);
+            var retailer = RetailerService.Delete(id);
             // The grid is reloaded only when Delete returns a non-null result.
-            if (data != null)
+            if (retailer != null)
             {
                 ShowInformation("Information deleted successfully");
                 BindGridView();
@@ -159,10 +159,10 @@ namespace Administration
             IList<Report.ReportParameter> paramList = new List<Report.ReportParameter>();
             // Formats the current date as day/month/year.
             paramList.Add(new Report.ReportParameter("rptParam", string.Format("Date: {0}", DateTime.Now.ToString("dd/MM/yyyy"))));
-            var r = new BaseForm.LocalReportSourceAndParams();
-            r.ReportDataSources = new Report.ReportDataSource[] { ds1 };
-            r.ReportParameters = paramList;
-            return r;
+            var reportObjects = new BaseForm.LocalReportSourceAndParams();
+            reportObjects.ReportDataSources = new Report.ReportDataSource[] { ds1 };
+            reportObjects.ReportParameters = paramList;
+            return reportObjects;
         }
     }
 }

@@ -186,7 +186,7 @@ namespace Administration
                 DeleteOption = r.DeleteOption,
                 PrintOption = r.PrintOption,
                 ViewOption = r.ViewOption
-            }).ToList(); ;
+            }).ToList();
 
             ugAccessPermission.DataSource = listItem;
             ugAccessPermission.DataBind();

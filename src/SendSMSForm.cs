@@ -24,7 +24,7 @@ namespace Administration
         /// </summary>
         private void SendSMSForm_Load(object sender, EventArgs e)
         {
-            List<Executive> cmbGroupInchargeData =  EmployeeService.GetAllActiveByEmployeeTypeId(1);
+            List<Executive> cmbGroupInchargeData =  EmployeeService.GetAllActiveByEmployeeTypeId((int)EmployeeType.GroupIncharge);
             // The placeholder is always at index 0, so the handlers test SelectedIndex > 0, not
             // the ID, to mean a real person is chosen.
             cmbGroupInchargeData.Insert(0, new Executive() {ID=0, Name="--All--" });
@@ -45,7 +45,7 @@ namespace Administration
             List<Executive> cmbSeniorData = new List<Executive>();
             // With "--All--" as group head, the senior list holds only the placeholder.
             if(uCmbGroupIncharge.SelectedIndex>0)
-                cmbSeniorData = EmployeeService.GetAllActiveByEmployeeId(2, 2, 1, Convert.ToInt64(uCmbGroupIncharge.Value));
+                cmbSeniorData = EmployeeService.GetAllActiveByEmployeeId((int)EmployeeType.SeniorSalesExecutive, 2, (int)EmployeeType.GroupIncharge, Convert.ToInt64(uCmbGroupIncharge.Value));
             cmbSeniorData.Insert(0, new Executive() { ID = 0, Name = "--All--" });
             uCmbSenior.DataSource = cmbSeniorData;
             uCmbSenior.DisplayMember = "Name";
@@ -60,7 +60,7 @@ namespace Administration
 
             List<Executive> cmbJuniorData = new List<Executive>();
             if (uCmbSenior.SelectedIndex > 0)
-                cmbJuniorData = EmployeeService.GetAllActiveByEmployeeId(3, 2, 2, Convert.ToInt64(uCmbSenior.Value));
+                cmbJuniorData = EmployeeService.GetAllActiveByEmployeeId((int)EmployeeType.JuniorSalesExecutive, 2, (int)EmployeeType.SeniorSalesExecutive, Convert.ToInt64(uCmbSenior.Value));
             cmbJuniorData.Insert(0, new Executive() { ID = 0, Name = "--All--" });
             uCmbJunior.DataSource = cmbJuniorData;
             uCmbJunior.DisplayMember = "Name";
@@ -72,14 +72,14 @@ namespace Administration
         private void uCmbJunior_ValueChanged(object sender, EventArgs e)
         {
             List<selradex_customer_master> customers = new List<selradex_customer_master>();
-            // The most specific chosen level decides the query: junior (3), then senior (2), then
-            // group head (1), else every active customer.
+            // The most specific chosen level decides the query: junior, then senior, then group
+            // head, else every active customer.
             if(uCmbJunior.SelectedIndex>0)
-                customers = CustomerService.GetAllActiveByEmployees(3, Convert.ToInt64(uCmbJunior.Value));
+                customers = CustomerService.GetAllActiveByEmployees((int)EmployeeType.JuniorSalesExecutive, Convert.ToInt64(uCmbJunior.Value));
             else if (uCmbSenior.SelectedIndex > 0)
-                customers = CustomerService.GetAllActiveByEmployees(2, Convert.ToInt64(uCmbSenior.Value));
+                customers = CustomerService.GetAllActiveByEmployees((int)EmployeeType.SeniorSalesExecutive, Convert.ToInt64(uCmbSenior.Value));
             else if (uCmbGroupIncharge.SelectedIndex > 0)
-                customers =CustomerService.GetAllActiveByEmployees(1, Convert.ToInt64(uCmbGroupIncharge.Value));
+                customers =CustomerService.GetAllActiveByEmployees((int)EmployeeType.GroupIncharge, Convert.ToInt64(uCmbGroupIncharge.Value));
             else
                 customers = CustomerService.GetAllActive();
 
@@ -202,14 +202,13 @@ namespace Administration
         private bool SendSMS(string ReceiversMobileNos, string SMSBody)
         {
             string active = ConfigurationService.GetValueByKey("SMS_SERVICE_ACTIVE");
-            string smsServiceApiUrlFormat = ConfigurationService.GetValueByKey("SMS_SERVICE_API"); ;
+            string smsServiceApiUrlFormat = ConfigurationService.GetValueByKey("SMS_SERVICE_API");
 
             // {0} gets the receivers and {1} the body, escaped so that & or # in it stay text.
             var url = string.Format(smsServiceApiUrlFormat, ReceiversMobileNos, Uri.EscapeDataString(SMSBody));
 
             // Send SMS
-            bool status = SMSHelper.SendSMS(active, url);
-            return status;
+            return SMSHelper.SendSMS(active, url);
         }
 
         private bool SendWhatsApp(string ReceiversMobileNos, string SMSBody)
@@ -217,8 +216,7 @@ namespace Administration
             string url = ConfigurationService.GetValueByKey("WHATSAPP_LAN_API_URL");
             string senderMobile = ConfigurationService.GetValueByKey("WHATSAPP_SENDER_MOBILE");
 
-            bool status = WhatsappHelper.SendMessage(url, senderMobile, ReceiversMobileNos, SMSBody);
-            return status;
+            return WhatsappHelper.SendMessage(url, senderMobile, ReceiversMobileNos, SMSBody);
         }
     }
 }
