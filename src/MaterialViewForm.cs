@@ -66,7 +66,7 @@ namespace Administration
             // matches every material.
             var materials = MaterialService.GetAll()
                                            .Where(r => r.Name.StartsWith(this.uTxtSearch.Text, StringComparison.OrdinalIgnoreCase))
-                                           .Select(r => new MaterialRow<long, string, string, bool?>(r.ID, r.selradex_material_category_master.Name, r.Name, r.IsActive))
+                                           .Select(r => new { r.ID, Category = r.selradex_material_category_master.Name, r.Name, r.IsActive })
                                            .ToList();
             this.ugResult.DataSource = materials;
             this.ugResult.DataBind();
@@ -128,7 +128,7 @@ namespace Administration
         public void BindGridView()
         {
             var materials = MaterialService.GetAll()
-                                           .Select(r => new MaterialRow<long, string, string, bool?>(r.ID, r.selradex_material_category_master.Name, r.Name, r.IsActive))
+                                           .Select(r => new { r.ID, Category = r.selradex_material_category_master.Name, r.Name, r.IsActive })
                                            .ToList();
             this.ugResult.DataSource = materials;
             this.ugResult.DataBind();

@@ -77,7 +77,7 @@ namespace Administration
             // product, since every string starts with "".
             var products = ProductService.GetAll().Where(r => 
                 r.Name.StartsWith(uTxtSearch.Text, StringComparison.OrdinalIgnoreCase))
-                .Select(r => new MaterialRow<long,string,string,bool?>(r.ID, r.selradex_product_category_master.Name, r.Name, r.IsActive)).ToList();
+                .Select(r => new { r.ID, Category = r.selradex_product_category_master.Name, r.Name, r.IsActive }).ToList();
             ugResult.DataSource = products;
             ugResult.DataBind();
             // The grid groups by Category in OutlookGroupBy view, so groups stay collapsed after a
@@ -181,7 +181,7 @@ namespace Administration
         public void BindGridView()
         {
             var products = ProductService.GetAll().Select(r => 
-                new MaterialRow<long, string, string, bool?>(r.ID, r.selradex_product_category_master.Name, r.Name, r.IsActive)).ToList();
+                new { r.ID, Category = r.selradex_product_category_master.Name, r.Name, r.IsActive }).ToList();
             ugResult.DataSource = products;
             ugResult.DataBind();
             ugResult.Rows.ExpandAll(true);
@@ -198,13 +198,11 @@ namespace Administration
             // The parameter name must match the rdlc. In a custom format, "/" becomes the current
             // culture's date separator, and the time used is local time when the worker runs.
             reportParameters.Add(new ReportParameter("rptParam", string.Format("Date: {0}", DateTime.Now.ToString("dd/MM/yyyy"))));
-            var result = new LocalReportSourceAndParams
+            return new LocalReportSourceAndParams
             {
                 ReportDataSources = new ReportDataSource[] { rds1 },
                 ReportParameters = reportParameters
             };
-
-            return result;
         }
         #endregion
 

@@ -32,6 +32,7 @@ namespace Administration
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
+        #endregion
 
         #region Designer Constructor
         public DistrictViewForm()
@@ -63,7 +64,7 @@ namespace Administration
         private void uBtnFind_Click(object sender, EventArgs e)
         {
 
-            List<DistrictListItem<long,string, string,bool>> list = DistrictService.GetAll().Where(r=>r.Name.StartsWith(uTxtSearch.Text,StringComparison.OrdinalIgnoreCase)).Select(r=> new DistrictListItem<long, string, string,bool>(r.ID,r.selradex_state_master.Name, r.Name,r.IsActive)).ToList();
+            var list = DistrictService.GetAll().Where(r=>r.Name.StartsWith(uTxtSearch.Text,StringComparison.OrdinalIgnoreCase)).Select(r=> new { r.ID, State = r.selradex_state_master.Name, District = r.Name, r.IsActive }).ToList();
             ugResult.DataSource = list;
             ugResult.DataBind();
             ugResult.Rows.ExpandAll(true);
@@ -96,8 +97,8 @@ namespace Administration
             if (ugResult.Selected.Rows.Count > 0)
             {
                 long id = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;
-                selradex_district_master status = DistrictService.Delete(id);
-                if (status != null)
+                selradex_district_master district = DistrictService.Delete(id);
+                if (district != null)
                 {
                     ShowInformation("Information deleted successfully");
                     BindGridView();
@@ -112,12 +113,11 @@ namespace Administration
 
         public void BindGridView()
         {
-            List<DistrictListItem<long,string, string,bool>> list = DistrictService.GetAll().Select(r=> new DistrictListItem<long, string, string,bool>(r.ID,r.selradex_state_master.Name, r.Name,r.IsActive)).ToList();
+            var list = DistrictService.GetAll().Select(r=> new { r.ID, State = r.selradex_state_master.Name, District = r.Name, r.IsActive }).ToList();
             ugResult.DataSource = list;
             ugResult.DataBind();
             ugResult.Rows.ExpandAll(true);
         }
-        #endregion
 
         /// <summary>
         /// Clean up any resources being used.
