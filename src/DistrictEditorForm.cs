@@ -100,20 +100,20 @@ namespace Administration
                 return;
 
             //Insert and Update code here
-            selradex_district_master icm = null;
+            selradex_district_master district = null;
             string msg = "Information does not save due to error.";
             if (this.Id.HasValue)
             {
-                icm = DistrictService.SaveOrUpdate(this.Id.Value, (long)uCmbState.Value, uTxtDistrict.Text);
+                district = DistrictService.SaveOrUpdate(this.Id.Value, (long)uCmbState.Value, uTxtDistrict.Text);
                 msg = "Information saved successfully.";
             }
             else
             {
-                icm = DistrictService.Save((long)uCmbState.Value, uTxtDistrict.Text);
+                district = DistrictService.Save((long)uCmbState.Value, uTxtDistrict.Text);
                 msg = string.Format("Information saved successfully.");
             }
             //Response from Save 
-            if (icm != null)
+            if (district != null)
             {
                 ShowInformation(msg);
                 // The opener must be a DistrictViewForm or this cast throws. Its grid is refreshed

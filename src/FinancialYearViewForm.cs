@@ -76,10 +76,10 @@ namespace Administration
             // Only the first selected row is deleted; the cast requires ID to be boxed as long.
             long id = (long)this.ugResult.Selected.Rows[0].Cells["ID"].Value;
 
-            selradex_financial_year_master r = FinancialYearService.Delete(id);
+            selradex_financial_year_master year = FinancialYearService.Delete(id);
 
             // A null result shows no message and leaves the grid as it was.
-            if (r != null)
+            if (year != null)
             {
                 ShowInformation("Information deleted successfully");
                 BindGridView();

@@ -64,10 +64,10 @@ namespace Administration
 
         private void InventoryEditorForm_Load(object sender, EventArgs e)
         {
-            List<EnumItem> inventoryList = Enumerator<InventoryType>.ToList();
+            List<EnumItem> inventoryTypes = Enumerator<InventoryType>.ToList();
             // Index 0 holds the "Please Select" entry, with value 0, which validation rejects.
-            inventoryList.Insert(0, new EnumItem() {Value = 0, Name = "-- Please Select --" });
-            uCmbType.DataSource = inventoryList;
+            inventoryTypes.Insert(0, new EnumItem() {Value = 0, Name = "-- Please Select --" });
+            uCmbType.DataSource = inventoryTypes;
             uCmbType.DisplayMember = "Name";
             uCmbType.ValueMember = "Value";
             uCmbType.DataBind();
@@ -85,22 +85,22 @@ namespace Administration
             // existing items.
             if (this.Id.HasValue)
             {
-                selradex_inventory_master obj = InventoryService.GetById(this.Id.Value);
+                selradex_inventory_master inventory = InventoryService.GetById(this.Id.Value);
 
-                uTxtName.Text = obj.Name;
-                uCmbType.Value = obj.InventoryTypeID;
-                uCmbState.Value = obj.StateID.HasValue ? obj.StateID.Value : 0;
-                uTxtAddress.Text = obj.Address;
-                uTxtContactPerson.Text = obj.ContactPersonName;
-                uTxtContactPersonMobileNo.Text = obj.ContactPersonMobileNo;
-                uTxtCSTNo.Text = obj.CSTNo;
-                uTxtMVATNo.Text = obj.MVATNo;
-                uTxtECCNo.Text = obj.ECCNo;
-                uTxtCommissionerate.Text = obj.Commissionerate;
-                uTxtRange.Text = obj.Range;
-                uTxtRangeCode.Text = obj.RangeCode;
-                uTxtDivision.Text = obj.Division;
-                uTxtPaymentTerms.Text = obj.PaymentTerms;
+                uTxtName.Text = inventory.Name;
+                uCmbType.Value = inventory.InventoryTypeID;
+                uCmbState.Value = inventory.StateID.HasValue ? inventory.StateID.Value : 0;
+                uTxtAddress.Text = inventory.Address;
+                uTxtContactPerson.Text = inventory.ContactPersonName;
+                uTxtContactPersonMobileNo.Text = inventory.ContactPersonMobileNo;
+                uTxtCSTNo.Text = inventory.CSTNo;
+                uTxtMVATNo.Text = inventory.MVATNo;
+                uTxtECCNo.Text = inventory.ECCNo;
+                uTxtCommissionerate.Text = inventory.Commissionerate;
+                uTxtRange.Text = inventory.Range;
+                uTxtRangeCode.Text = inventory.RangeCode;
+                uTxtDivision.Text = inventory.Division;
+                uTxtPaymentTerms.Text = inventory.PaymentTerms;
             }
         }
 
@@ -108,26 +108,26 @@ namespace Administration
         {
             if (!IsValid) return;
 
-            selradex_inventory_master obj = null;
+            selradex_inventory_master inventory = null;
             string infoMessage = "Information does not save due to error.";
 
             if (this.Id.HasValue)
             {
-                obj = InventoryService.SaveOrUpdate(this.Id.Value, uTxtName.Text, (int)uCmbType.Value, (long)uCmbState.Value, uTxtAddress.Text, uTxtContactPerson.Text
+                inventory = InventoryService.SaveOrUpdate(this.Id.Value, uTxtName.Text, (int)uCmbType.Value, (long)uCmbState.Value, uTxtAddress.Text, uTxtContactPerson.Text
                     , uTxtContactPersonMobileNo.Text, uTxtCSTNo.Text, uTxtMVATNo.Text, uTxtECCNo.Text, uTxtCommissionerate.Text, uTxtRange.Text
                     , uTxtRangeCode.Text, uTxtDivision.Text, uTxtPaymentTerms.Text);
                 infoMessage = "Information saved successfully.";
             }
             else
             {
-                obj = InventoryService.Save(uTxtName.Text, (int)uCmbType.Value, (long)uCmbState.Value, uTxtAddress.Text, uTxtContactPerson.Text
+                inventory = InventoryService.Save(uTxtName.Text, (int)uCmbType.Value, (long)uCmbState.Value, uTxtAddress.Text, uTxtContactPerson.Text
                     , uTxtContactPersonMobileNo.Text, uTxtCSTNo.Text, uTxtMVATNo.Text, uTxtECCNo.Text, uTxtCommissionerate.Text, uTxtRange.Text
                     , uTxtRangeCode.Text, uTxtDivision.Text, uTxtPaymentTerms.Text);
                 infoMessage = string.Format("Information saved successfully.");
             }
 
             // A null result means the save failed, and the form stays open.
-            if (obj != null)
+            if (inventory != null)
             {
                 this.ShowInformation(infoMessage);
                 // Any opener other than an InventoryViewForm makes this cast throw.

@@ -14,10 +14,10 @@ namespace Administration
     {
       InitializeComponent();
 
-      List<ServerData.selradex_state_master> lst = StateService.GetAllActive();
+      List<ServerData.selradex_state_master> states = StateService.GetAllActive();
       // The placeholder has ID 0, and IsValid treats any ID of 0 or less as no selection.
-      lst.Insert(0, new ServerData.selradex_state_master() { ID = 0, Name = "-- Please Select --" });
-      uCmbState.DataSource = lst;
+      states.Insert(0, new ServerData.selradex_state_master() { ID = 0, Name = "-- Please Select --" });
+      uCmbState.DataSource = states;
       uCmbState.DisplayMember = "Name";
       uCmbState.ValueMember = "ID";
       uCmbState.DataBind();
@@ -70,20 +70,20 @@ namespace Administration
     {
       if (!IsValid) return;
 
-      ServerData.selradex_location_master lm = null;
+      ServerData.selradex_location_master location = null;
       string msg = "Information does not save due to error.";
       if (this.Id.HasValue)
       {
-        lm = LocationService.SaveOrUpdate(this.Id.Value, (long)uCmbState.Value, (long)uCmbDistrict.Value, uTxtLocation.Text);
+        location = LocationService.SaveOrUpdate(this.Id.Value, (long)uCmbState.Value, (long)uCmbDistrict.Value, uTxtLocation.Text);
         msg = "Information saved successfully.";
       }
       else
       {
-        lm = LocationService.Save((long)uCmbState.Value, (long)uCmbDistrict.Value, uTxtLocation.Text);
+        location = LocationService.Save((long)uCmbState.Value, (long)uCmbDistrict.Value, uTxtLocation.Text);
         msg = string.Format("Information saved successfully.");
       }
 
-      if (lm != null)
+      if (location != null)
       {
         ShowInformation(msg);
         // Opener must be a LocationViewForm, or this cast throws.
@@ -105,9 +105,9 @@ namespace Administration
     private void uCmbState_ValueChanged(object sender, EventArgs e)
     {
       // Any change of state clears the district choice back to the placeholder.
-      List<ServerData.selradex_district_master> lst = DistrictService.GetActiveByState((long)uCmbState.Value);
-      lst.Insert(0, new ServerData.selradex_district_master() { ID = 0, Name = "-- Please Select --" });
-      uCmbDistrict.DataSource = lst;
+      List<ServerData.selradex_district_master> districts = DistrictService.GetActiveByState((long)uCmbState.Value);
+      districts.Insert(0, new ServerData.selradex_district_master() { ID = 0, Name = "-- Please Select --" });
+      uCmbDistrict.DataSource = districts;
       uCmbDistrict.DisplayMember = "Name";
       uCmbDistrict.ValueMember = "ID";
       uCmbDistrict.DataBind();

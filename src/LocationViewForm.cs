@@ -21,17 +21,17 @@ namespace Administration
             // Property names must match the designer's grid columns (ID, State, District,
             // Location, IsActive), or the bound layout and the cell lookups by name will not find
             // them. A location without a district shows "Not Set".
-            var lList = (from l in LocationService.GetAll()
-                         select new
-                         {
-                             ID = l.ID,
-                             State = l.selradex_state_master.Name,
-                             District = l.selradex_district_master != null ? l.selradex_district_master.Name : "Not Set",
-                             Location = l.Name,
-                             IsActive = l.IsActive
-                         }).ToList();
+            var locations = (from l in LocationService.GetAll()
+                             select new
+                             {
+                                 ID = l.ID,
+                                 State = l.selradex_state_master.Name,
+                                 District = l.selradex_district_master != null ? l.selradex_district_master.Name : "Not Set",
+                                 Location = l.Name,
+                                 IsActive = l.IsActive
+                             }).ToList();
 
-            ugResult.DataSource = lList;
+            ugResult.DataSource = locations;
             ugResult.DataBind();
             // Expands every row so grouped rows are open after each rebind.
             ugResult.Rows.ExpandAll(true);
@@ -61,17 +61,17 @@ namespace Administration
 
         private void uBtnFind_Click(object sender, EventArgs e)
         {
-            var lList = (from l in LocationService.GetAll()
-                         where l.Name.StartsWith(uTxtSearch.Text, StringComparison.OrdinalIgnoreCase)
-                         select new
-                         {
-                             ID = l.ID,
-                             State = l.selradex_state_master.Name,
-                             District = l.selradex_district_master != null ? l.selradex_district_master.Name : "Not Set",
-                             Location = l.Name,
-                             IsActive = (bool?)l.IsActive
-                         }).ToList();
-            ugResult.DataSource = lList;
+            var locations = (from l in LocationService.GetAll()
+                             where l.Name.StartsWith(uTxtSearch.Text, StringComparison.OrdinalIgnoreCase)
+                             select new
+                             {
+                                 ID = l.ID,
+                                 State = l.selradex_state_master.Name,
+                                 District = l.selradex_district_master != null ? l.selradex_district_master.Name : "Not Set",
+                                 Location = l.Name,
+                                 IsActive = l.IsActive
+                             }).ToList();
+            ugResult.DataSource = locations;
             ugResult.DataBind();
             ugResult.Rows.ExpandAll(true);
 
@@ -94,10 +94,10 @@ namespace Administration
 
             // Only the first selected row is used, and the ID cell must hold a boxed long for this
             // cast.
-            long lLocationID = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;
+            long id = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;
 
             BaseForm frmLocation = new LocationEditorForm();
-            frmLocation.Id = lLocationID;
+            frmLocation.Id = id;
             OpenForm(frmLocation, this);
             this.BindGridView();
         }
@@ -110,10 +110,10 @@ namespace Administration
                 return;
             }
 
-            long lLocationID = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;
-            var tLocation = LocationService.Delete(lLocationID);
+            long id = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;
+            var location = LocationService.Delete(id);
             // When Delete returns null, no message is shown and the grid is not refreshed.
-            if (tLocation != null)
+            if (location != null)
             {
                 ShowInformation("Information deleted successfully");
                 BindGridView();

@@ -34,11 +34,11 @@ namespace Administration
                     uTxtUnitPerCase.Focus();
                     return false;
                 }
-                decimal dec;
-                int unit;
+                decimal quantityPerCase;
+                int unitPerCase;
                 // Only checks that the text parses as a whole number in the current culture, as the
                 // save converts it; the parsed value is discarded.
-                if (!int.TryParse(uTxtUnitPerCase.Text, out unit))
+                if (!int.TryParse(uTxtUnitPerCase.Text, out unitPerCase))
                 {
                     ShowWarning("Unit/case should be integer.");
                     uTxtUnitPerCase.Focus();
@@ -50,7 +50,7 @@ namespace Administration
                     uTxtQuantityPerCase.Focus();
                     return false;
                 }
-                if (!decimal.TryParse(uTxtQuantityPerCase.Text, out dec))
+                if (!decimal.TryParse(uTxtQuantityPerCase.Text, out quantityPerCase))
                 {
                     ShowWarning("Quantity/case should be decimal.");
                     uTxtQuantityPerCase.Focus();
@@ -99,20 +99,20 @@ namespace Administration
             if (!IsValid)
                 return;
 
-            selradex_packingsize_master packingsize = null;
+            selradex_packingsize_master packingSize = null;
             string message = "Information does not save due to error.";
             if (Id != null)
             {
-                packingsize = PackingSizeService.SaveOrUpdate(Id.Value, uTxtName.Text, Convert.ToInt32(uTxtUnitPerCase.Text),Convert.ToDecimal(uTxtQuantityPerCase.Text), Convert.ToInt64(uCmbUnit.Value));
+                packingSize = PackingSizeService.SaveOrUpdate(Id.Value, uTxtName.Text, Convert.ToInt32(uTxtUnitPerCase.Text),Convert.ToDecimal(uTxtQuantityPerCase.Text), Convert.ToInt64(uCmbUnit.Value));
                 message = "Information saved successfully.";
             }
             else
             {
-                packingsize = PackingSizeService.Save(uTxtName.Text, Convert.ToInt32(uTxtUnitPerCase.Text), Convert.ToDecimal(uTxtQuantityPerCase.Text), Convert.ToInt64(uCmbUnit.Value));
+                packingSize = PackingSizeService.Save(uTxtName.Text, Convert.ToInt32(uTxtUnitPerCase.Text), Convert.ToDecimal(uTxtQuantityPerCase.Text), Convert.ToInt64(uCmbUnit.Value));
                 message = string.Format("Information saved successfully.");
             }
             // A null result means the save failed; the dialog stays open with the input intact.
-            if (packingsize != null)
+            if (packingSize != null)
             {
                 ShowInformation(message);
 

@@ -88,9 +88,9 @@ namespace Administration
             }
 
             long idPackingSize = (long)this.ugResult.Selected.Rows[0].Cells["ID"].Value;
-            var newpacksize = SELRADEX.Services.PackingSizeService.Delete(idPackingSize);
+            var packingSize = SELRADEX.Services.PackingSizeService.Delete(idPackingSize);
             // A null result from Delete shows no message and leaves the grid as it was.
-            if (newpacksize != null)
+            if (packingSize != null)
             {
                 ShowInformation("Information deleted successfully");
                 BindGridView();
@@ -103,7 +103,6 @@ namespace Administration
         /// </summary>
         public void BindGridView()
         {
-            //Find data              
             var listPackSize = SELRADEX.Services.PackingSizeService.GetAll()
                                                        .Select(r => new
                                                        {

@@ -49,8 +49,8 @@ namespace Administration
         {
             if (Id.HasValue)
             {
-                selradex_product_category_master r = ProductCategoryService.GetById(Id.Value);
-                uTxtName.Text = r.Name;
+                selradex_product_category_master category = ProductCategoryService.GetById(Id.Value);
+                uTxtName.Text = category.Name;
             }
         }
 
@@ -59,23 +59,23 @@ namespace Administration
             if (!IsValid)
                 return;
 
-            selradex_product_category_master c = null;
-            string m = "Information does not save due to error.";
+            selradex_product_category_master category = null;
+            string message = "Information does not save due to error.";
             // Id chooses update over insert; a null result from either means the save failed and
             // the dialog stays open.
             if (Id.HasValue)
             {
-                c = ProductCategoryService.SaveOrUpdate(Id.Value, uTxtName.Text);
-                m = "Information saved successfully.";
+                category = ProductCategoryService.SaveOrUpdate(Id.Value, uTxtName.Text);
+                message = "Information saved successfully.";
             }
             else
             {
-                c = ProductCategoryService.Save(uTxtName.Text);
-                m = string.Format("Information saved successfully.");
+                category = ProductCategoryService.Save(uTxtName.Text);
+                message = string.Format("Information saved successfully.");
             }
-            if (c != null)
+            if (category != null)
             {
-                ShowInformation(m);
+                ShowInformation(message);
                 // A set Opener must be a ProductCategoryViewForm, or the as cast yields null and
                 // the call throws.
                 if (Opener != null)
@@ -85,8 +85,8 @@ namespace Administration
             }
             else
             {
-                m = "Information does not save due to error.";
-                ShowError(m);
+                message = "Information does not save due to error.";
+                ShowError(message);
             }
         }
 

@@ -48,8 +48,8 @@ namespace Administration
         private void uBtnAdd_Click(object sender, EventArgs e)
         {
             // Navigating Form
-            BaseForm frmExpenseEditor = new ProductCategoryEditorForm();
-            this.OpenForm(frmExpenseEditor, this);
+            BaseForm form = new ProductCategoryEditorForm();
+            this.OpenForm(form, this);
             // This rebinds the unfiltered list, so any Find filter is cleared.
             this.BindGridView();
         }
@@ -64,9 +64,9 @@ namespace Administration
             else
             {
                 // Only the first selected row is edited, even when several are selected.
-                long pid = (long)this.ugResult.Selected.Rows[0].Cells["ID"].Value;
-                BaseForm frmExpenseEditor = new ProductCategoryEditorForm { Id = pid };
-                this.OpenForm(frmExpenseEditor, this);
+                long id = (long)this.ugResult.Selected.Rows[0].Cells["ID"].Value;
+                BaseForm form = new ProductCategoryEditorForm { Id = id };
+                this.OpenForm(form, this);
                 this.BindGridView();
             }
         }
@@ -80,10 +80,10 @@ namespace Administration
             }
             else
             {
-                long pid = (long)this.ugResult.Selected.Rows[0].Cells["ID"].Value;
-                selradex_product_category_master pm = ProductCategoryService.Delete(pid);
+                long id = (long)this.ugResult.Selected.Rows[0].Cells["ID"].Value;
+                selradex_product_category_master category = ProductCategoryService.Delete(id);
                 // A null result shows no message and leaves the grid unrefreshed.
-                if (pm != null)
+                if (category != null)
                 {
                     this.ShowInformation("Information deleted successfully");
                     this.BindGridView();

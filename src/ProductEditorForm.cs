@@ -46,14 +46,14 @@ namespace Administration
             this.uCmbCategory.DataBind();
             this.uCmbCategory.Value = 0;
 
-            List<SELRADEX.Utils.EnumItem> accessibilities = SELRADEX.Utils.Enumerator<SELRADEX.Utils.ProductType>.ToList();
-            this.uOptProductType.DataSource = accessibilities;
+            List<SELRADEX.Utils.EnumItem> productTypes = SELRADEX.Utils.Enumerator<SELRADEX.Utils.ProductType>.ToList();
+            this.uOptProductType.DataSource = productTypes;
             this.uOptProductType.DisplayMember = "Name";
             this.uOptProductType.ValueMember = "Value";
             this.uOptProductType.DataBind();
-            // Type 1 is the default for new products. Load falls back to it when the saved product
-            // has no type.
-            this.uOptProductType.Value = 1;
+            // Finished product is the default for new products. Load falls back to it when the
+            // saved product has no type.
+            this.uOptProductType.Value = (int)ProductType.FinishedProduct;
 
             this.uCmbGroup.SelectedIndex = 0;
 
@@ -91,8 +91,8 @@ namespace Administration
                     return false;
                 }
 
-                // Product type 3 may be saved with no packing size ticked.
-                if ((int)this.uOptProductType.Value != 3)
+                // A promotional item may be saved with no packing size ticked.
+                if ((int)this.uOptProductType.Value != (int)ProductType.PromotionalItem)
                 {
                     if (this.ugPackingSize.Rows.Where(r => (bool)r.Cells["Check"].Value == true).Count() <= 0)
                     {
@@ -187,7 +187,7 @@ namespace Administration
                 this.uTxtExpYear.Text = Convert.ToString(entity.ExpYear.Value);
                 this.uTxtExpMonth.Text = Convert.ToString(entity.ExpMonth.Value);
                 this.uCmbGroup.Value = entity.GroupName;
-                this.uOptProductType.Value = entity.ProductType.HasValue ? entity.ProductType.Value : 1;
+                this.uOptProductType.Value = entity.ProductType.HasValue ? entity.ProductType.Value : (int)ProductType.FinishedProduct;
                 this.uOptOption.Value = entity.TypeName;              
 
                 //Active Packing-Size
@@ -451,30 +451,28 @@ namespace Administration
                 byte[] response = client.UploadData(url, "POST", formData);
 
                 string data = encoding.GetString(response);
-                UploadFileResponse uploadResponse = JsonConvert.DeserializeObject<UploadFileResponse>(data);
-
-                return uploadResponse;
+                return JsonConvert.DeserializeObject<UploadFileResponse>(data);
             }
         }
 
         /// <summary>
         /// Builds a multipart/form-data body by hand. Each part starts with "--boundary", parts are
-        /// separated by CRLF, and the body ends with "--boundary--". ProductId is used only as the
-        /// stored file name.
+        /// separated by CRLF, and the body ends with "--boundary--". The file part is named fileName
+        /// plus the file's own extension.
         /// </summary>
-        private byte[] GetMultipartFormData(Dictionary<string, object> postParameters, string boundary, string ProductId)
+        private byte[] GetMultipartFormData(Dictionary<string, object> postParameters, string boundary, string fileName)
         {
             using (Stream formDataStream = new System.IO.MemoryStream())
             {
-                bool needsCLRF = false;
+                bool needsCRLF = false;
                 foreach (var param in postParameters)
                 {
                     // Add a CRLF to allow multiple parameters to be added.
                     // Skip it on the first parameter, add it to subsequent parameters.
-                    if (needsCLRF)
+                    if (needsCRLF)
                         formDataStream.Write(encoding.GetBytes("\r\n"), 0, encoding.GetByteCount("\r\n"));
 
-                    needsCLRF = true;
+                    needsCRLF = true;
 
                     if (param.Key == "file")
                     {
@@ -482,7 +480,7 @@ namespace Administration
                         string postData = string.Format("--{0}\r\nContent-Disposition: form-data; name=\"{1}\"; filename=\"{2}\"\r\nContent-Type: {3}\r\n\r\n",
                             boundary,
                             param.Key,//file 
-                            ProductId + Path.GetExtension((string)param.Value), //000001.jpg
+                            fileName + Path.GetExtension((string)param.Value), //000001.jpg
                             "application/octet-stream");
 
                         formDataStream.Write(encoding.GetBytes(postData), 0, encoding.GetByteCount(postData));
@@ -516,8 +514,8 @@ namespace Administration
         public void BindGridView()
         {
 
-            List<PackingSizeItem<long, string>> items = (from r in PackingSizeService.GetAllActive()
-                                           select new PackingSizeItem<long, string>(r.ID, r.PackingSize)).ToList();
+            var items = (from r in PackingSizeService.GetAllActive()
+                         select new { r.ID, r.PackingSize }).ToList();
             this.ugPackingSize.DataSource = items;
             this.ugPackingSize.DataBind();
         }

@@ -39,18 +39,18 @@ namespace Administration
 
         private void uBtnFind_Click(object sender, EventArgs e)
         {
-            var cropUtilizations =
+            var states =
                 (from r in StateService.GetAll() 
                  where r.Name.StartsWith(uTxtSearch.Text, StringComparison.OrdinalIgnoreCase)
                           select new {r.ID, r.Name, r.IsActive}).ToList();
-            ugResult.DataSource = cropUtilizations;
+            ugResult.DataSource = states;
             ugResult.DataBind();
         }
 
         private void uBtnAdd_Click(object sender, EventArgs e)
         {
-            var cropUtilization = new StateEditorForm();
-            OpenForm(cropUtilization, this);
+            var form = new StateEditorForm();
+            OpenForm(form, this);
             BindGridView();
 
         }
@@ -63,9 +63,9 @@ namespace Administration
                 return;
             }
             // Only the first selected row is used, and the cast needs the bound ID to be a long.
-            var cropUtilizationId = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;
-            BaseForm cropUtilization = new StateEditorForm{Id = cropUtilizationId};
-            OpenForm(cropUtilization, this);
+            var id = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;
+            BaseForm form = new StateEditorForm{Id = id};
+            OpenForm(form, this);
             BindGridView();
         }
 
@@ -76,8 +76,8 @@ namespace Administration
                 ShowWarning("Please select at least one state to delete");
                 return;
             }
-            var cropUtilizationId = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;
-            var stateMaster = StateService.Delete(cropUtilizationId);
+            var id = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;
+            var stateMaster = StateService.Delete(id);
             if (stateMaster != null)
             {
                 ShowInformation("Information deleted successfully");
@@ -87,8 +87,8 @@ namespace Administration
         public void BindGridView()
         {
             // Property names must match the designer's column keys.
-            var cropUtilizations = (from r in StateService.GetAll() select new {r.ID, r.Name, r.IsActive}).ToList();
-            ugResult.DataSource = cropUtilizations;
+            var states = (from r in StateService.GetAll() select new {r.ID, r.Name, r.IsActive}).ToList();
+            ugResult.DataSource = states;
             ugResult.DataBind();
         }
     }

@@ -36,9 +36,9 @@ namespace Administration
         {
             // An empty search matches every unit; the match ignores case and uses ordinal
             // comparison.
-            var unit = UnitService.GetAll().Where(r => r.Name.StartsWith(uTxtSearch.Text, StringComparison.OrdinalIgnoreCase))
+            var units = UnitService.GetAll().Where(r => r.Name.StartsWith(uTxtSearch.Text, StringComparison.OrdinalIgnoreCase))
                 .Select(r => new { r.ID, r.Name, r.ShortName, r.IsActive }).ToList();
-            ugResult.DataSource = unit;
+            ugResult.DataSource = units;
             ugResult.DataBind();
         }
 
@@ -58,8 +58,8 @@ namespace Administration
                 return;
             }
             // Only the first selected row is edited.
-            var Id = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;
-            BaseForm fm = new UnitEditorForm { Id = Id };
+            var id = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;
+            BaseForm fm = new UnitEditorForm { Id = id };
             OpenForm(fm, this);
             BindGridView();
         }
@@ -71,8 +71,8 @@ namespace Administration
                 ShowWarning("Please select at least one unit to delete");
                 return;
             }
-            var Id = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;
-            var result = UnitService.Delete(Id);
+            var id = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;
+            var result = UnitService.Delete(id);
             // A null result leaves the grid unchanged and shows no message.
             if (result != null)
             {
@@ -86,8 +86,8 @@ namespace Administration
         {
             // The property names must match the designer columns and the "ID"/"IsActive" cell
             // lookups.
-            var unit = UnitService.GetAll().Select(r => new { r.ID, r.Name, r.ShortName, r.IsActive }).ToList();
-            ugResult.DataSource = unit;
+            var units = UnitService.GetAll().Select(r => new { r.ID, r.Name, r.ShortName, r.IsActive }).ToList();
+            ugResult.DataSource = units;
             ugResult.DataBind();
         }
     }

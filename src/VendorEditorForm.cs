@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using SELRADEX.Services;
+using SELRADEX.Utils;
 
 namespace Administration
 {
@@ -12,10 +13,10 @@ namespace Administration
         {
             InitializeComponent();
 
-            // Only active items with InventoryTypeID 1 are listed. The grid is bound here, before
-            // Load runs, so the rows already exist when Load ticks a vendor's items.
-            var services = InventoryService.GetAllActive().Where(r => r.InventoryTypeID == 1).Select(r => new IdNamePair<long, string>(r.ID, r.Name)).ToList();
-            ugInventory.DataSource = services;
+            // Only active factories are listed. The grid is bound here, before Load runs, so the
+            // rows already exist when Load ticks a vendor's items.
+            var factories = InventoryService.GetAllActive().Where(r => r.InventoryTypeID == (int)InventoryType.Factory).Select(r => new { r.ID, r.Name }).ToList();
+            ugInventory.DataSource = factories;
             ugInventory.DataBind();
 
         }
@@ -53,12 +54,12 @@ namespace Administration
         {
             if (Id.HasValue)
             {
-                var services = VendorService.GetById(Id.Value);
-                uTxtName.Text = services.Name;
-                uTxtContactPerson.Text = services.ContactPerson;
-                uTxtContactNumber.Text = services.ContactNo;
-                uTxtAddress.Text = services.Address;
-                var inventories = services.selradex_vendor_inventory.Select(r => r.InventoryID.Value).ToArray();
+                var vendor = VendorService.GetById(Id.Value);
+                uTxtName.Text = vendor.Name;
+                uTxtContactPerson.Text = vendor.ContactPerson;
+                uTxtContactNumber.Text = vendor.ContactNo;
+                uTxtAddress.Text = vendor.Address;
+                var inventories = vendor.selradex_vendor_inventory.Select(r => r.InventoryID.Value).ToArray();
                 foreach (var inventory in inventories)
                 {
                     // A linked item that is not in the grid, because it is inactive or of another
@@ -76,8 +77,8 @@ namespace Administration
             // changes because this handler flips it.
             if (e.Cell.StyleResolved == Infragistics.Win.UltraWinGrid.ColumnStyle.CheckBox)
             {
-                var @uncheckCurrentState = (bool)e.Cell.Value;
-                if (uncheckCurrentState)
+                var isChecked = (bool)e.Cell.Value;
+                if (isChecked)
                 {
                     e.Cell.SetValue(false, true);
                 }
@@ -92,15 +93,15 @@ namespace Administration
         {
             if (!IsValid) return;
 
-            var service = null as SELRADEX.ServerData.selradex_vendor_master;
+            SELRADEX.ServerData.selradex_vendor_master vendor = null;
             var message = "Information does not save due to error.";
 
-            // The ID cell casts to long because the grid is bound to IdNamePair<long, string>.
+            // The ID cell casts to long because the grid is bound to the inventories' long IDs.
             var inventories = ugInventory.Rows.Where(r => (bool)r.Cells["Check"].Value).Select(r => (long)r.Cells["ID"].Value).ToArray();
 
             if (Id.HasValue)
             {
-                service = VendorService.SaveOrUpdate(
+                vendor = VendorService.SaveOrUpdate(
                     Id.Value,
                     uTxtName.Text,
                     uTxtContactPerson.Text,
@@ -112,7 +113,7 @@ namespace Administration
             }
             else
             {
-                service = VendorService.Save(
+                vendor = VendorService.Save(
                     uTxtName.Text,
                     uTxtContactPerson.Text,
                     uTxtContactNumber.Text,
@@ -123,7 +124,7 @@ namespace Administration
             }
 
             // A null result from the service counts as a failed save.
-            if (service != null)
+            if (vendor != null)
             {
                 ShowInformation(message);
                 // The opener must be a VendorViewForm. Its list is refreshed before this dialog

@@ -86,10 +86,10 @@ namespace Administration
 
             long id = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;
 
-            selradex_vendor_master obj = VendorService.Delete(id);
+            selradex_vendor_master vendor = VendorService.Delete(id);
 
             // A null result skips the message and leaves the grid unchanged.
-            if (obj == null) return;
+            if (vendor == null) return;
 
             ShowInformation("Information deleted successfully");
             BindGridView();
