@@ -35,9 +35,9 @@ namespace Administration
             // This fires ValueChanged, which fills the material list on first load.
             uCmbMaterialType.Value = 0;
 
-            List<EnumItem> enumTestTypeItems = Enumerator<ComparisonType>.ToList();
-            enumTestTypeItems.Insert(0, new EnumItem { Value = 0, Name = "-- Please Select --" });
-            uCmbComparisonType.DataSource = enumTestTypeItems;
+            List<EnumItem> comparisonTypeItems = Enumerator<ComparisonType>.ToList();
+            comparisonTypeItems.Insert(0, new EnumItem { Value = 0, Name = "-- Please Select --" });
+            uCmbComparisonType.DataSource = comparisonTypeItems;
             uCmbComparisonType.DisplayMember = "Name";
             uCmbComparisonType.ValueMember = "Value";
             uCmbComparisonType.DataBind();
@@ -66,19 +66,17 @@ namespace Administration
                 // Setting the comparison type fires its ValueChanged handler, which shows the
                 // matching group box before the stored values are filled in.
                 uCmbComparisonType.Value = entity.ComparisonTypeId;
-                // Codes 3 = boolean, 2 = numeric and 1 = text are used here, in the ValueChanged
-                // handler and in Save. All three places must stay in step.
-                if ((int)uCmbComparisonType.Value == 3)
+                if (((ComparisonType)(int)uCmbComparisonType.Value) == ComparisonType.Boolean)
                 {
                     uTxtBooleanQuestion.Text = entity.Question;
                     uOptBooleanAcceptedResult.Value = entity.AcceptableResult;
                 }
-                else if ((int)uCmbComparisonType.Value == 2)
+                else if (((ComparisonType)(int)uCmbComparisonType.Value) == ComparisonType.Numeric)
                 {
                     uTxtNumericToleranceLimit.Text = entity.ToleranceLimit;
                     uTxtNumericAcceptedResult.Text = entity.AcceptableResult;
                 }
-                else if ((int)uCmbComparisonType.Value == 1)
+                else if (((ComparisonType)(int)uCmbComparisonType.Value) == ComparisonType.Text)
                 {
                     uTxtTextAcceptedResult.Text = entity.AcceptableResult;
                 }
@@ -105,15 +103,15 @@ namespace Administration
             // The three group boxes share the same location and size, so all are hidden first and
             // at most one is shown. Value 0 ("Please Select") leaves all of them hidden.
             ugbBoolean.Visible = ugbNumeric.Visible = ugbText.Visible = false;
-            if ((int)uCmbComparisonType.Value == 3)//Boolean Comparison
+            if (((ComparisonType)(int)uCmbComparisonType.Value) == ComparisonType.Boolean)
             {
                 ugbBoolean.Visible = true;
             }
-            else if ((int)uCmbComparisonType.Value == 2)//Numeric Comparison
+            else if (((ComparisonType)(int)uCmbComparisonType.Value) == ComparisonType.Numeric)
             {
                 ugbNumeric.Visible = true;
             }
-            else if ((int)uCmbComparisonType.Value == 1)//Text Comparison
+            else if (((ComparisonType)(int)uCmbComparisonType.Value) == ComparisonType.Text)
             {
                 ugbText.Visible = true;
             }
@@ -132,17 +130,17 @@ namespace Administration
 
             // Fields that do not belong to the chosen comparison type are saved as empty strings.
             // With type 0, all three are empty.
-            if ((int)uCmbComparisonType.Value == 3)//Boolean Comparison
+            if (((ComparisonType)(int)uCmbComparisonType.Value) == ComparisonType.Boolean)
             {
                 question = uTxtBooleanQuestion.Text;
                 acceptableResult = Convert.ToString(uOptBooleanAcceptedResult.Value);
             }
-            else if ((int)uCmbComparisonType.Value == 2)//Numeric Comparison
+            else if (((ComparisonType)(int)uCmbComparisonType.Value) == ComparisonType.Numeric)
             {
                 toleranceLimit = uTxtNumericToleranceLimit.Text;
                 acceptableResult = uTxtNumericAcceptedResult.Text;
             }
-            else if ((int)uCmbComparisonType.Value == 1)//Text Comparison
+            else if (((ComparisonType)(int)uCmbComparisonType.Value) == ComparisonType.Text)
             {
                 acceptableResult = uTxtTextAcceptedResult.Text;
             }

@@ -72,9 +72,9 @@ namespace Administration
             }
             // Only the first selected row is used, and the ID cell must hold a long for the cast
             // to succeed.
-            long Id = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;
+            long id = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;
             BaseForm formUpdate = new ConfigureInputTestEditorForm();
-            formUpdate.Id = Id;
+            formUpdate.Id = id;
             OpenForm(formUpdate, this);
             BindGridView();
         }
@@ -86,10 +86,10 @@ namespace Administration
                 ShowWarning("Please select at least one information to delete");
                 return;
             }
-             long Id = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;
-            var m = ConfigureInputTestService.Delete(Id);
+             long id = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;
+            var result = ConfigureInputTestService.Delete(id);
             // A null result shows no message and leaves the grid as it was.
-            if (m != null)
+            if (result != null)
             {
                 ShowInformation("Information deleted successfully");
                 BindGridView();

@@ -90,19 +90,18 @@ namespace Administration
                 // This raises uCmbComparisonType_ValueChanged, which shows the group box for the
                 // loaded type before its fields are filled.
                 uCmbComparisonType.Value = data.ComparisonTypeId;
-                // Comparison type 1 is text, 2 is numeric and 3 is boolean, matching the group
-                // boxes. Any other value fills no result fields.
-                if ((int)uCmbComparisonType.Value == 3)
+                // Any other comparison type fills no result fields.
+                if (((ComparisonType)(int)uCmbComparisonType.Value) == ComparisonType.Boolean)
                 {
                     uTxtBooleanQuestion.Text = data.Question;
                     uOptBooleanAcceptedResult.Value = data.AcceptableResult;
                 }
-                else if ((int)uCmbComparisonType.Value == 2)
+                else if (((ComparisonType)(int)uCmbComparisonType.Value) == ComparisonType.Numeric)
                 {
                     uTxtNumericToleranceLimit.Text = data.ToleranceLimit;
                     uTxtNumericAcceptedResult.Text = data.AcceptableResult;
                 }
-                else if ((int)uCmbComparisonType.Value == 1)
+                else if (((ComparisonType)(int)uCmbComparisonType.Value) == ComparisonType.Text)
                 {
                     uTxtTextAcceptedResult.Text = data.AcceptableResult;
                 }
@@ -129,11 +128,11 @@ namespace Administration
             // The three group boxes share the same location and size. Hide all of them first so
             // that at most one shows; the placeholder 0 shows none.
             ugbNumeric.Visible = ugbText.Visible = ugbBoolean.Visible = false;
-            if ((int)uCmbComparisonType.Value == 3)
+            if (((ComparisonType)(int)uCmbComparisonType.Value) == ComparisonType.Boolean)
                 ugbBoolean.Visible = true;
-            else if ((int)uCmbComparisonType.Value == 2)
+            else if (((ComparisonType)(int)uCmbComparisonType.Value) == ComparisonType.Numeric)
                 ugbNumeric.Visible = true;
-            else if ((int)uCmbComparisonType.Value == 1)
+            else if (((ComparisonType)(int)uCmbComparisonType.Value) == ComparisonType.Text)
                 ugbText.Visible = true;
         }
 
@@ -142,36 +141,36 @@ namespace Administration
             if (!IsValid) return;
             // Fields outside the chosen comparison type stay empty, so values left in hidden boxes
             // are never saved.
-            string toleranceLimit = string.Empty, questions = string.Empty, acceptedResult = string.Empty;
-            if ((int)uCmbComparisonType.Value == 3)
+            string toleranceLimit = string.Empty, question = string.Empty, acceptedResult = string.Empty;
+            if (((ComparisonType)(int)uCmbComparisonType.Value) == ComparisonType.Boolean)
             {
-                questions = uTxtBooleanQuestion.Text;
+                question = uTxtBooleanQuestion.Text;
                 acceptedResult = Convert.ToString(uOptBooleanAcceptedResult.Value);
             }
-            else if ((int)uCmbComparisonType.Value == 2)
+            else if (((ComparisonType)(int)uCmbComparisonType.Value) == ComparisonType.Numeric)
             {
                 toleranceLimit = uTxtNumericToleranceLimit.Text;
                 acceptedResult = uTxtNumericAcceptedResult.Text;
             }
-            else if ((int)uCmbComparisonType.Value == 1)
+            else if (((ComparisonType)(int)uCmbComparisonType.Value) == ComparisonType.Text)
             {
                 acceptedResult = uTxtTextAcceptedResult.Text;
             }
-            selradex_configure_output_test isSaved = null;
+            selradex_configure_output_test entity = null;
             var msg = "Information does not save due to error.";
             // An Id means an existing record is being edited; without one a new record is created.
             if (Id.HasValue)
             {
-                isSaved = ConfigureOutputTestService.SaveOrUpdate(Id.Value, (long)uCmbTest.Value, (long)uCmbProduct.Value, uChkMandatory.Checked, uTxtParameter.Text, toleranceLimit, questions, acceptedResult, (int)uCmbComparisonType.Value, (int)uCmbQCType.Value);
+                entity = ConfigureOutputTestService.SaveOrUpdate(Id.Value, (long)uCmbTest.Value, (long)uCmbProduct.Value, uChkMandatory.Checked, uTxtParameter.Text, toleranceLimit, question, acceptedResult, (int)uCmbComparisonType.Value, (int)uCmbQCType.Value);
                 msg = "Information saved successfully.";
             }
             else
             {
-                isSaved = ConfigureOutputTestService.Save((long)uCmbTest.Value, (long)uCmbProduct.Value, uChkMandatory.Checked, uTxtParameter.Text, toleranceLimit, questions, acceptedResult, (int)uCmbComparisonType.Value, (int)uCmbQCType.Value);
+                entity = ConfigureOutputTestService.Save((long)uCmbTest.Value, (long)uCmbProduct.Value, uChkMandatory.Checked, uTxtParameter.Text, toleranceLimit, question, acceptedResult, (int)uCmbComparisonType.Value, (int)uCmbQCType.Value);
                 msg = string.Format("Information saved successfully.");
             }
             // The save calls return null on failure.
-            if (isSaved != null)
+            if (entity != null)
             {
                 ShowInformation(msg);
                 // Refresh the opening list so the saved row shows. The cast expects the opener to

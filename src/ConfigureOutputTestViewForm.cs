@@ -15,7 +15,7 @@ namespace Administration
 {
     public class ConfigureOutputTestViewForm : BaseForm
     {
-        #region Constractures
+        #region Constructors
 
         private Infragistics.Win.Misc.UltraPanel uPanelBottom;
         private Infragistics.Win.Misc.UltraButton uBtnDelete;
@@ -35,7 +35,7 @@ namespace Administration
             InitializeComponent();
         }
 
-        #endregion Constractures
+        #endregion Constructors
 
         #region Events
 
@@ -134,7 +134,7 @@ namespace Administration
         }
         #endregion ButtonEvents
 
-        #region Private Methods
+        #region Methods
         /// <summary>
         /// Same projection as uBtnFind_Click without the filter; keep the two in step.
         /// </summary>
@@ -158,7 +158,7 @@ namespace Administration
             ugResult.DataBind();
             ugResult.Rows.ExpandAll(true);
         }
-        #endregion Private Methods
+        #endregion Methods
 
         #region Windows Form Designer generated code
 

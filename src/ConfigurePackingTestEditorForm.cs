@@ -33,9 +33,9 @@ namespace Administration
 
         private void ConfigurePackingTestEditorForm_Load(object sender, EventArgs e)
         {
-            List<selradex_product_category_master> productCategroyList = ProductCategoryService.GetAllActive();
-            productCategroyList.Insert(0, new selradex_product_category_master { ID = 0, Name = "-- All --" });
-            uCmbProductCategory.DataSource = productCategroyList;
+            List<selradex_product_category_master> productCategoryList = ProductCategoryService.GetAllActive();
+            productCategoryList.Insert(0, new selradex_product_category_master { ID = 0, Name = "-- All --" });
+            uCmbProductCategory.DataSource = productCategoryList;
             uCmbProductCategory.DisplayMember = "Name";
             uCmbProductCategory.ValueMember = "ID";
             uCmbProductCategory.DataBind();

@@ -75,8 +75,8 @@ namespace Administration
             if (ugResult.Selected.Rows.Count>0)
             {
                 // Only the first selected row is used, even when several are selected.
-                long Id = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;                
-                OpenForm(new ConfigurePackingTestEditorForm() { Id=Id },this);                
+                long id = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;                
+                OpenForm(new ConfigurePackingTestEditorForm() { Id=id },this);                
                 this.BindGridView();
             }
             else
@@ -87,11 +87,11 @@ namespace Administration
         {            
             if (ugResult.Selected.Rows.Count > 0)
             {
-                long Id = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;                
-                selradex_configure_packing_test DeleteObj = ConfigurePackingTestService.Delete(Id);
+                long id = (long)ugResult.Selected.Rows[0].Cells["ID"].Value;                
+                selradex_configure_packing_test result = ConfigurePackingTestService.Delete(id);
                 // A null result means nothing was deleted, so no message is shown and the grid is
                 // not reloaded.
-                if (DeleteObj != null)
+                if (result != null)
                 {
                     ShowInformation("Information deleted successfully");
                     this.BindGridView();

@@ -57,9 +57,9 @@ namespace Administration
         {
             if (Id != null)
             {
-                selradex_material_category_master uMaterialRole = MaterialCategoryService.GetById(Convert.ToInt32(Id));
-                uCmbType.Value = uMaterialRole.MaterialTypeID;
-                uTxtName.Text = uMaterialRole.Name;
+                selradex_material_category_master materialCategory = MaterialCategoryService.GetById(Id.Value);
+                uCmbType.Value = materialCategory.MaterialTypeID;
+                uTxtName.Text = materialCategory.Name;
             }
         }
         
@@ -70,7 +70,7 @@ namespace Administration
             string msg = "Information does not save due to error.";
             if (Id != null)
             {
-                model = MaterialCategoryService.SaveOrUpdate(Convert.ToInt32(Id), Convert.ToInt32(uCmbType.Value), uTxtName.Text);
+                model = MaterialCategoryService.SaveOrUpdate(Id.Value, Convert.ToInt32(uCmbType.Value), uTxtName.Text);
                 msg = "Information saved successfully.";
             }
             else if ((model = MaterialCategoryService.Save(Convert.ToInt32(uCmbType.Value), uTxtName.Text)) != null)

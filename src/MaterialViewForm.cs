@@ -80,7 +80,7 @@ namespace Administration
             BaseForm frm = new MaterialEditorForm();
             this.OpenForm(frm, this);
 
-            // The whole list is reloaded after the editor is opened, and any Find filter is lost.
+            // The whole list is reloaded after the editor closes, and any Find filter is lost.
             BindGridView();
         }
 

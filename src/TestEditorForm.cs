@@ -13,7 +13,7 @@ namespace Administration
             InitializeComponent();
         }
 
-        #region Properites
+        #region Properties
 
         private bool IsValid 
         {
@@ -46,23 +46,23 @@ namespace Administration
             if (!IsValid)
                 return;
 
-            selradex_test_master outputResult = null;
+            selradex_test_master savedTest = null;
             string message = "Information does not save due to error.";
             if (Id != null)
             {
-                outputResult = SELRADEX.Services.TestService.SaveOrUpdate(Id.Value, uTxtName.Text, uChkInput.Checked, uChkOutput.Checked,uChkPacking.Checked);
+                savedTest = SELRADEX.Services.TestService.SaveOrUpdate(Id.Value, uTxtName.Text, uChkInput.Checked, uChkOutput.Checked,uChkPacking.Checked);
                 message = "Information saved successfully.";
             }                
             else
             {
-                outputResult = SELRADEX.Services.TestService.Save(uTxtName.Text, uChkInput.Checked, uChkOutput.Checked, uChkPacking.Checked);
+                savedTest = SELRADEX.Services.TestService.Save(uTxtName.Text, uChkInput.Checked, uChkOutput.Checked, uChkPacking.Checked);
                 message = string.Format("Information saved successfully.");
             }
 
 
             // A null result from either service call counts as a failed save, and the dialog stays
             // open.
-            if (outputResult != null)
+            if (savedTest != null)
             {
                 ShowInformation(message);
                 if(Opener!= null)
